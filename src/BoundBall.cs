@@ -6,6 +6,12 @@ namespace UniversalGravitationW
     /// </summary>
     public class BoundBall
     {
+        // 特性の値（0 地球、1 月、2 星）
+        public enum Attribute
+        {
+            EARTH = 0
+        }
+
         // 特性
         public int attribute;
 

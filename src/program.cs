@@ -67,10 +67,10 @@ namespace UniversalGravitationW
         AudioEngine engine;
         SoundBank soundBank;
         WaveBank waveBank;
-        Cue wada_music001_cue;
-        Cue wada_music101_cue;
-        Cue wada_music201_cue;
-        Cue wada_music301_cue;
+        Cue milero_music001_cue;
+        Cue milero_music101_cue;
+        Cue milero_music201_cue;
+        Cue milero_music301_cue;
         Cue w201_cue;
         Cue w111_cue;
         Cue w043_cue;
@@ -262,6 +262,8 @@ namespace UniversalGravitationW
         public Game1()
         {
             graphics = new GraphicsDeviceManager(this);
+            graphics.PreferredBackBufferWidth = 800;
+            graphics.PreferredBackBufferHeight = 600;
             Content.RootDirectory = "Content";
 
             // The gamer services component runs the platform Guide, which StorageDevice selection
@@ -289,18 +291,18 @@ namespace UniversalGravitationW
             waveBank = new WaveBank(engine, @"Content\Wave Bank.xwb");
 
             // Get a cue object that plays certain sounds/////
-            wada_music001_cue =soundBank.GetCue("wada_music001");
+            milero_music001_cue =soundBank.GetCue("milero_music001");
             // In XACT a Cue instance plays only once. After it stops, replaying it needs a fresh
             // cue from soundBank.GetCue.
-            wada_music101_cue = soundBank.GetCue("wada_music101");
-            wada_music201_cue = soundBank.GetCue("wada_music201");
-            wada_music301_cue = soundBank.GetCue("wada_music301");
+            milero_music101_cue = soundBank.GetCue("milero_music101");
+            milero_music201_cue = soundBank.GetCue("milero_music201");
+            milero_music301_cue = soundBank.GetCue("milero_music301");
             w201_cue = soundBank.GetCue("w201");
             w111_cue = soundBank.GetCue("w111");
             w043_cue = soundBank.GetCue("w043");
             w052_cue = soundBank.GetCue("w052");
             // Start our background song/////
-            wada_music001_cue.Play();
+            milero_music001_cue.Play();
         }
 
         protected override void LoadContent()
