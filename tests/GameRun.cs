@@ -17,12 +17,14 @@ namespace UniversalGravitationW.Tests
     /// Runs a real Game1 through Game.Run, as Program.Main does, on the one thread that MonoGame
     /// takes as its UI thread for the whole test run. Each Update of the game hands control to the
     /// test, which presses keys or reads state, and gives it back for the next frame. The game is
-    /// not disposed: disposing quits SDL, which would take the virtual controller with it.
+    /// not disposed: disposing quits SDL, which would take the virtual controller with it. Each
+    /// game stays referenced, so that no finalizer disposes it either.
     /// </summary>
     sealed class GameRun : IDisposable
     {
         static readonly Thread game_thread;
         static readonly BlockingCollection<GameRun> starts = new BlockingCollection<GameRun>();
+        static readonly List<Game1> finished_games = new List<Game1>();
 
         readonly SemaphoreSlim frame_done = new SemaphoreSlim(0);
         readonly SemaphoreSlim go_on = new SemaphoreSlim(0);
@@ -59,6 +61,7 @@ namespace UniversalGravitationW.Tests
             try
             {
                 game = new Game1();
+                finished_games.Add(game);
                 game.Components.Add(new Driver(game, this));
                 game.Run();
             }
@@ -160,6 +163,20 @@ namespace UniversalGravitationW.Tests
         public object call(string method, params object[] arguments)
         {
             return typeof(Game1).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(game, arguments);
+        }
+
+        public string save_file
+        {
+            get { return Path.Combine(storage, "TEMWTM_SaveData", "savedata.sav"); }
+        }
+
+        /// <summary>Reads back what the game last wrote to its save file.</summary>
+        public GameData saved()
+        {
+            using (FileStream stream = File.OpenRead(save_file))
+            {
+                return (GameData)new System.Xml.Serialization.XmlSerializer(typeof(GameData)).Deserialize(stream);
+            }
         }
 
         static FieldInfo field_info(string field)
