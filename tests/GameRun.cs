@@ -117,10 +117,13 @@ namespace UniversalGravitationW.Tests
             }
         }
 
-        /// <summary>Runs frames until the game's clock has moved on by the given milliseconds.</summary>
+        /// <summary>
+        /// Runs frames for about the given milliseconds of the game's clocks, which count each
+        /// 1/60 s frame as a rounded 17 ms.
+        /// </summary>
         public void wait(int milliseconds)
         {
-            frames(milliseconds * 60 / 1000 + 1);
+            frames(milliseconds / 17);
         }
 
         static List<Keys> keys
