@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Input;
@@ -46,12 +47,14 @@ namespace UniversalGravitationW.Tests
         }
 
         // Job 7: the stage opens paused, Space plays, the clock counts and the arrows steer the
-        // earth at the steering speed, which F and D keep within 1-5.
+        // earth at the steering speed, which F and D keep within 1-5. The controller stand-in
+        // is pad one, connected, so the stage runs instead of pausing itself.
         [Fact]
         public void a_stage_opens_paused_and_the_earth_is_steered()
         {
             using (GameRun run = new GameRun())
             {
+                Assert.True(GamePad.GetState(PlayerIndex.One).IsConnected);
                 run.press(Keys.Space, 3);
                 Assert.Equal(310, run.get<int>("scene_num"));
                 Assert.Equal(2, run.get<int>("stage_state"));
@@ -76,6 +79,7 @@ namespace UniversalGravitationW.Tests
                 run.release(Keys.C);
                 run.release(Keys.Right);
                 Assert.True(earth.center_x > start_x);
+                Assert.Equal(1, run.get<int>("stage_state"));
 
                 run.press(Keys.F, 3);
                 Assert.Equal(5.0, run.get<double>("key_pressing_acceleration"));

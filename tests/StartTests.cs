@@ -1,6 +1,4 @@
-using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
-using Microsoft.Xna.Framework.Input;
 using Xunit;
 
 namespace UniversalGravitationW.Tests
@@ -39,30 +37,6 @@ namespace UniversalGravitationW.Tests
                 Assert.Equal(-0.0703125, run.get<double>("gravity_acceleration"));
                 Assert.Equal(0.0703125, run.get<double>("black_hole_acceleration"));
                 Assert.Equal(0.0703125, run.get<double>("white_hole_acceleration"));
-            }
-        }
-
-        // The controller stand-in: pad one is connected, so a stage steered with the arrow keys
-        // runs instead of pausing itself.
-        [Fact]
-        public void a_stage_runs_with_the_virtual_controller()
-        {
-            using (GameRun run = new GameRun())
-            {
-                Assert.True(GamePad.GetState(PlayerIndex.One).IsConnected);
-                run.press(Keys.Space, 3);
-                Assert.Equal(310, run.get<int>("scene_num"));
-                Assert.Equal(2, run.get<int>("stage_state"));
-                run.press(Keys.Space);
-                run.wait(3200);
-                BoundBall earth = run.get<BoundBall[]>("bound_ball")[0];
-                double start_x = earth.center_x;
-                int start_time = run.get<int>("now_playing_time");
-                run.hold(Keys.Right);
-                run.frames(30);
-                Assert.Equal(1, run.get<int>("stage_state"));
-                Assert.True(run.get<int>("now_playing_time") > start_time);
-                Assert.True(earth.center_x > start_x + 10);
             }
         }
     }
