@@ -196,14 +196,17 @@ namespace UniversalGravitationW
 
                             // Full-circle angle of a vector. Acos gives 0..π, and the sign of the
                             // y component (tested through Asin) picks the lower half as 2π - acos.
-                            // A zero vector gives 0/0 here, which is NaN.
-                            if (Math.Asin(before_x / Math.Sqrt(before_speed * before_speed + before_x * before_x)) >= 0)
+                            // A ball at rest keeps angle 0 instead of the NaN that 0/0 would give.
+                            if (before_speed * before_speed + before_x * before_x > 0)
                             {
-                                before_angle = Math.Acos(before_speed / Math.Sqrt(before_speed * before_speed + before_x * before_x));
-                            }
-                            else
-                            {
-                                before_angle = 2 * Math.PI - Math.Acos(before_speed / Math.Sqrt(before_speed * before_speed + before_x * before_x));
+                                if (Math.Asin(before_x / Math.Sqrt(before_speed * before_speed + before_x * before_x)) >= 0)
+                                {
+                                    before_angle = Math.Acos(before_speed / Math.Sqrt(before_speed * before_speed + before_x * before_x));
+                                }
+                                else
+                                {
+                                    before_angle = 2 * Math.PI - Math.Acos(before_speed / Math.Sqrt(before_speed * before_speed + before_x * before_x));
+                                }
                             }
 
                             double after_angle = 0;
@@ -366,13 +369,17 @@ namespace UniversalGravitationW
                         double before_y = bound_ball[j].speed_y;
 
                         double before_angle = 0;
-                        if (Math.Asin(before_y / Math.Sqrt(before_speed * before_speed + before_y * before_y)) >= 0)
+                        // A ball at rest keeps angle 0 instead of the NaN that 0/0 would give.
+                        if (before_speed * before_speed + before_y * before_y > 0)
                         {
-                            before_angle = Math.Acos(before_speed / Math.Sqrt(before_speed * before_speed + before_y * before_y));
-                        }
-                        else
-                        {
-                            before_angle = 2 * Math.PI - Math.Acos(before_speed / Math.Sqrt(before_speed * before_speed + before_y * before_y));
+                            if (Math.Asin(before_y / Math.Sqrt(before_speed * before_speed + before_y * before_y)) >= 0)
+                            {
+                                before_angle = Math.Acos(before_speed / Math.Sqrt(before_speed * before_speed + before_y * before_y));
+                            }
+                            else
+                            {
+                                before_angle = 2 * Math.PI - Math.Acos(before_speed / Math.Sqrt(before_speed * before_speed + before_y * before_y));
+                            }
                         }
 
                         double x = circle_wall[h].center_x - bound_ball[j].center_x;

@@ -273,6 +273,12 @@ namespace UniversalGravitationW.Tests
                 BoundBall free = hit(run, star(50, 50, 8, 0), none, no_circle);
                 Assert.Equal(50, free.center_x);
                 Assert.Equal(8, free.speed_x);
+
+                // A ball at rest over a corner keeps a speed of 0, not NaN.
+                BoundBall resting = hit(run, star(95, 95, 0, 0), new[] { new SquareWall(100, 100, 50, 50, 0, 0, 0, 0) }, no_circle);
+                Assert.Equal(0, resting.speed_x);
+                Assert.Equal(0, resting.speed_y);
+                Assert.Equal(95, resting.center_x);
             }
         }
 
@@ -301,6 +307,12 @@ namespace UniversalGravitationW.Tests
                 Assert.Equal(-5, moving.speed_x, 6);
                 Assert.Equal(0, moving.speed_y, 6);
                 Assert.True(moving.center_x <= 98);
+
+                // A ball at rest inside a circle wall is pushed out by 1% of the distance.
+                BoundBall resting = hit(run, star(100, 100, 0, 0), new SquareWall[0], new[] { new CircleWall(118, 100, 10) });
+                Assert.Equal(0, resting.speed_x);
+                Assert.Equal(99.82, resting.center_x, 6);
+                Assert.Equal(100, resting.center_y);
             }
         }
 
