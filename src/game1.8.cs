@@ -68,7 +68,7 @@ namespace UniversalGravitationW
                 }
 
                 // セーブデータを保存するコンテナを用意する
-                StorageContainer container = storage_device.OpenContainer("TEMWTM_SaveData");
+                using StorageContainer container = storage_device.OpenContainer("TEMWTM_SaveData");
 
                 // 保存するファイルのファイルの名前を設定する
                 string settings_file = Path.Combine(container.Path, "savedata.sav");
@@ -78,7 +78,7 @@ namespace UniversalGravitationW
                     File.Delete(settings_file);
 
                 // saveファイルを作成する
-                FileStream fileStream = File.Open(settings_file, FileMode.Create);
+                using FileStream fileStream = File.Open(settings_file, FileMode.Create);
                 // XmlSerializerを用意する
                 System.Xml.Serialization.XmlSerializer xmlSerializer = new System.Xml.Serialization.XmlSerializer(typeof(GameData));
 
@@ -114,7 +114,7 @@ namespace UniversalGravitationW
                 GameData t = new GameData();
 
                 // セーブデータを保存するコンテナを用意する
-                StorageContainer container = storage_device.OpenContainer("TEMWTM_SaveData");
+                using StorageContainer container = storage_device.OpenContainer("TEMWTM_SaveData");
 
                 // 保存するファイルのファイル名を設定する
                 string save_file = Path.Combine(container.Path, "savedata.sav");
@@ -123,7 +123,7 @@ namespace UniversalGravitationW
                 if (File.Exists(save_file))
                 {
                     // ファイルを開く
-                    FileStream fileStream = File.Open(save_file, FileMode.OpenOrCreate, FileAccess.Read);
+                    using FileStream fileStream = File.Open(save_file, FileMode.OpenOrCreate, FileAccess.Read);
 
                     // XmlSerializerを用意する
                     System.Xml.Serialization.XmlSerializer xmlSerializer = new System.Xml.Serialization.XmlSerializer(typeof(GameData));
