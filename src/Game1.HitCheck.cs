@@ -243,13 +243,13 @@ namespace UniversalGravitationW
                             // at X, so the contact is at y = ±sqrt(R^2 - X^2).
                             if (previous_difference_x == X)
                             {
-                                double wait = (bound_ball[j].size + 0) * (bound_ball[j].size + 0) - X * X;
-                                if (wait >= 0)
+                                double discriminant = (bound_ball[j].size + 0) * (bound_ball[j].size + 0) - X * X;
+                                if (discriminant >= 0)
                                 {
-                                    double x = -Math.Sqrt(wait);
+                                    double x = -Math.Sqrt(discriminant);
                                     if (previous_difference_y > Y)
                                     {
-                                        x = Math.Sqrt(wait);
+                                        x = Math.Sqrt(discriminant);
                                     }
                                     if ((Y - x) * (x - previous_difference_y) >= 0)
                                     {
@@ -267,13 +267,13 @@ namespace UniversalGravitationW
                                 // side the ball came from is the first contact.
                                 double k = (Y - previous_difference_y) / (X - previous_difference_x);
                                 double n = Y - k * X;
-                                double wait = (1 + k * k) * (bound_ball[j].size + 0) * (bound_ball[j].size + 0) - n * n;
-                                if (wait >= 0)
+                                double discriminant = (1 + k * k) * (bound_ball[j].size + 0) * (bound_ball[j].size + 0) - n * n;
+                                if (discriminant >= 0)
                                 {
-                                    double x = (-k * n - Math.Sqrt(wait)) / (1 + k * k);
+                                    double x = (-k * n - Math.Sqrt(discriminant)) / (1 + k * k);
                                     if (previous_difference_x > X)
                                     {
-                                        x = (-k * n + Math.Sqrt(wait)) / (1 + k * k);
+                                        x = (-k * n + Math.Sqrt(discriminant)) / (1 + k * k);
                                     }
                                     // The root counts only if it lies between the previous and
                                     // current x. Then (X - x) / (X - previous_difference_x) is the
@@ -430,14 +430,14 @@ namespace UniversalGravitationW
 
                         if (previous_x == X)
                         {
-                            double wait = (bound_ball[j].size + circle_wall[h].size) * (bound_ball[j].size + circle_wall[h].size) - X * X;
+                            double discriminant = (bound_ball[j].size + circle_wall[h].size) * (bound_ball[j].size + circle_wall[h].size) - X * X;
 
-                            if (wait >= 0)
+                            if (discriminant >= 0)
                             {
-                                double Rx = -Math.Sqrt(wait);
+                                double Rx = -Math.Sqrt(discriminant);
                                 if (previous_y > Y)
                                 {
-                                    Rx = Math.Sqrt(wait);
+                                    Rx = Math.Sqrt(discriminant);
                                 }
 
                                 if ((Y - Rx) * (Rx - previous_y) >= 0)
@@ -454,13 +454,13 @@ namespace UniversalGravitationW
                             // Same line–circle contact as for corners, but R is the sum of both
                             // radii, because the path is the ball center relative to the wall
                             // center.
-                            double wait = (1 + k * k) * (bound_ball[j].size + circle_wall[h].size) * (bound_ball[j].size + circle_wall[h].size) - n * n;
-                            if (wait >= 0)
+                            double discriminant = (1 + k * k) * (bound_ball[j].size + circle_wall[h].size) * (bound_ball[j].size + circle_wall[h].size) - n * n;
+                            if (discriminant >= 0)
                             {
-                                double Rx = (-k * n - Math.Sqrt(wait)) / (1 + k * k);
+                                double Rx = (-k * n - Math.Sqrt(discriminant)) / (1 + k * k);
                                 if (previous_x > X)
                                 {
-                                    Rx = (-k * n + Math.Sqrt(wait)) / (1 + k * k);
+                                    Rx = (-k * n + Math.Sqrt(discriminant)) / (1 + k * k);
                                 }
 
                                 if ((X - Rx) * (Rx - previous_x) >= 0)
@@ -505,26 +505,26 @@ namespace UniversalGravitationW
 
 
 
-            int AAA;
+            int other_ball;
             // Every other ball is tested, including ones already handled. The loop variable is
             // declared outside the loop and is not used after it.
-            for (AAA = 0; AAA < number_of_bound_ball; AAA++)
+            for (other_ball = 0; other_ball < number_of_bound_ball; other_ball++)
                 {
-                    if (j != AAA)
+                    if (j != other_ball)
                     {
                         double my_x = bound_ball[j].center_x;
                         double my_y = bound_ball[j].center_y;
                         double my_size = bound_ball[j].size;
 
-                        double enemy_x = bound_ball[AAA].center_x;
-                        double enemy_y = bound_ball[AAA].center_y;
-                        double enemy_size = bound_ball[AAA].size;
+                        double enemy_x = bound_ball[other_ball].center_x;
+                        double enemy_y = bound_ball[other_ball].center_y;
+                        double enemy_size = bound_ball[other_ball].size;
 
                         if ((my_x - enemy_x) * (my_x - enemy_x) + (my_y - enemy_y) * (my_y - enemy_y) < (my_size + enemy_size) * (my_size + enemy_size))
                         {
                             // Both balls take damage on every check in which they overlap.
                             bound_ball[j].damage++;
-                            bound_ball[AAA].damage++;
+                            bound_ball[other_ball].damage++;
 
                             if (bound_ball[j].attribute == (int)BoundBall.Attribute.EARTH)
                             {
@@ -533,17 +533,17 @@ namespace UniversalGravitationW
                                 // to 0. A ball resting against the Earth therefore cannot add
                                 // damage on every pass. The sound still plays on every overlapping
                                 // check.
-                                if (previous_collide_time[AAA] > 500)
+                                if (previous_collide_time[other_ball] > 500)
                                 {
                                     total_earth_damage++;
-                                    previous_collide_time[AAA] = 0;
+                                    previous_collide_time[other_ball] = 0;
                                 }
 
                                 w201_cue = soundBank.GetCue("w201");
                                 w201_cue.Play();
 
                             }
-                            if (bound_ball[AAA].attribute == (int)BoundBall.Attribute.EARTH)
+                            if (bound_ball[other_ball].attribute == (int)BoundBall.Attribute.EARTH)
                             {
                                 if (previous_collide_time[j] > 500)
                                 {
@@ -618,8 +618,8 @@ namespace UniversalGravitationW
                                     }
                                 }
 
-                                double x = bound_ball[AAA].center_x - bound_ball[j].center_x;
-                                double y = bound_ball[AAA].center_y - bound_ball[j].center_y;
+                                double x = bound_ball[other_ball].center_x - bound_ball[j].center_x;
+                                double y = bound_ball[other_ball].center_y - bound_ball[j].center_y;
                                 double after_angle = 0;
                                 if (Math.Asin(y / Math.Sqrt(x * x + y * y)) >= 0)
                                 {
@@ -643,8 +643,8 @@ namespace UniversalGravitationW
                                 double speed_x1 = Math.Cos(after_angle) * length_x1;
                                 double speed_y1 = Math.Sin(after_angle) * length_x1;
 
-                                double after_x = bound_ball[AAA].speed_x;
-                                double after_y = bound_ball[AAA].speed_y;
+                                double after_x = bound_ball[other_ball].speed_x;
+                                double after_y = bound_ball[other_ball].speed_y;
 
                                 double after_angle1 = 0;
                                 if (after_x * after_x + after_y * after_y > 0)
@@ -659,8 +659,8 @@ namespace UniversalGravitationW
                                     }
                                 }
 
-                                double x1 = bound_ball[j].center_x - bound_ball[AAA].center_x;
-                                double y1 = bound_ball[j].center_y - bound_ball[AAA].center_y;
+                                double x1 = bound_ball[j].center_x - bound_ball[other_ball].center_x;
+                                double y1 = bound_ball[j].center_y - bound_ball[other_ball].center_y;
                                 double before_angle1 = 0;
                                 if (Math.Asin(y1 / Math.Sqrt(x1 * x1 + y1 * y1)) >= 0)
                                 {
@@ -671,8 +671,8 @@ namespace UniversalGravitationW
                                     before_angle1 = 2 * Math.PI - Math.Acos(x1 / Math.Sqrt(x1 * x1 + y1 * y1));
                                 }
 
-                                // The same decomposition for ball AAA, measured along the
-                                // direction from AAA toward j.
+                                // The same decomposition for other_ball, measured along the
+                                // direction from other_ball toward j.
                                 double incidence_angle1 = after_angle1 - before_angle1;
 
                                 double length_x = Math.Cos(incidence_angle1) * Math.Sqrt(after_x * after_x + after_y * after_y);
@@ -681,7 +681,7 @@ namespace UniversalGravitationW
 
                                  // Size squared acts as mass. The normal velocity handed to the
                                  // other ball is scaled by (my_size / enemy_size)^2. For example,
-                                 // with sizes 10 and 20, ball AAA receives 0.25 of j's normal
+                                 // with sizes 10 and 20, other_ball receives 0.25 of j's normal
                                  // part. A ball at least as large as the one it hits passes its
                                  // whole normal part.
                                  double previous_speed_x = speed_x1 * my_size * my_size / enemy_size / enemy_size;
@@ -726,9 +726,9 @@ namespace UniversalGravitationW
                                     + speed_y1 * (1 - enemy_size * enemy_size / my_size / my_size);
                                 }
 
-                                // The normal velocity ball j receives from AAA, scaled by
-                                // (enemy_size / my_size)^2. It is passed whole when AAA is the
-                                // larger ball.
+                                // The normal velocity ball j receives from other_ball, scaled by
+                                // (enemy_size / my_size)^2. It is passed whole when other_ball is
+                                // the larger ball.
                                 double previous_speed_x1 = speed_x * enemy_size * enemy_size / my_size / my_size;
                                 double previous_speed_y1 = speed_y * enemy_size * enemy_size / my_size / my_size;
 
@@ -764,26 +764,27 @@ namespace UniversalGravitationW
                                
 
                                 // The relative path uses both balls' motion. previous_x and
-                                // previous_y are AAA's previous center minus j's previous center.
-                                double previous_x = bound_ball[AAA].center_x - bound_ball[AAA].speed_x - (bound_ball[j].center_x - bound_ball[j].speed_x);
-                                double previous_y = bound_ball[AAA].center_y - bound_ball[AAA].speed_y - (bound_ball[j].center_y - bound_ball[j].speed_y);
+                                // previous_y are other_ball's previous center minus j's previous
+                                // center.
+                                double previous_x = bound_ball[other_ball].center_x - bound_ball[other_ball].speed_x - (bound_ball[j].center_x - bound_ball[j].speed_x);
+                                double previous_y = bound_ball[other_ball].center_y - bound_ball[other_ball].speed_y - (bound_ball[j].center_y - bound_ball[j].speed_y);
 
-                                double X = bound_ball[AAA].center_x - bound_ball[j].center_x;
-                                double Y = bound_ball[AAA].center_y - bound_ball[j].center_y;
+                                double X = bound_ball[other_ball].center_x - bound_ball[j].center_x;
+                                double Y = bound_ball[other_ball].center_y - bound_ball[j].center_y;
 
                                 double time_resolution = 1;
                                 double time = 1.7;
 
                                 if (previous_x == X)
                                 {
-                                    double wait = (bound_ball[j].size + bound_ball[AAA].size) * (bound_ball[j].size + bound_ball[AAA].size) - X * X;
+                                    double discriminant = (bound_ball[j].size + bound_ball[other_ball].size) * (bound_ball[j].size + bound_ball[other_ball].size) - X * X;
 
-                                    if (wait >= 0)
+                                    if (discriminant >= 0)
                                     {
-                                        double Rx = -Math.Sqrt(wait);
+                                        double Rx = -Math.Sqrt(discriminant);
                                         if (previous_y > Y)
                                         {
-                                            Rx = Math.Sqrt(wait);
+                                            Rx = Math.Sqrt(discriminant);
                                         }
 
                                         if ((Y - Rx) * (Rx - previous_y) >= 0)
@@ -797,13 +798,13 @@ namespace UniversalGravitationW
                                 {
                                     double k = (Y - previous_y) / (X - previous_x);
                                     double n = Y - k * X;
-                                    double wait = (1 + k * k) * (bound_ball[j].size + bound_ball[AAA].size) * (bound_ball[j].size + bound_ball[AAA].size) - n * n;
-                                    if (wait >= 0)
+                                    double discriminant = (1 + k * k) * (bound_ball[j].size + bound_ball[other_ball].size) * (bound_ball[j].size + bound_ball[other_ball].size) - n * n;
+                                    if (discriminant >= 0)
                                     {
-                                        double Rx = (-k * n - Math.Sqrt(wait)) / (1 + k * k);
+                                        double Rx = (-k * n - Math.Sqrt(discriminant)) / (1 + k * k);
                                         if (previous_x > X)
                                         {
-                                            Rx = (-k * n + Math.Sqrt(wait)) / (1 + k * k);
+                                            Rx = (-k * n + Math.Sqrt(discriminant)) / (1 + k * k);
                                         }
 
                                         if ((X - Rx) * (Rx - previous_x) >= 0)
@@ -817,71 +818,71 @@ namespace UniversalGravitationW
                                 // Fallback positions for both balls: each is backed up to contact
                                 // and pushed 1% of the center distance away from the other. They
                                 // are applied only if the balls still overlap after re-advancing.
-                                double x2 = bound_ball[j].center_x - bound_ball[j].speed_x * time / time_resolution + (bound_ball[j].center_x - bound_ball[AAA].center_x)/100;
-                                double y2 = bound_ball[j].center_y - bound_ball[j].speed_y * time / time_resolution + (bound_ball[j].center_y - bound_ball[AAA].center_y)/100;
+                                double x2 = bound_ball[j].center_x - bound_ball[j].speed_x * time / time_resolution + (bound_ball[j].center_x - bound_ball[other_ball].center_x)/100;
+                                double y2 = bound_ball[j].center_y - bound_ball[j].speed_y * time / time_resolution + (bound_ball[j].center_y - bound_ball[other_ball].center_y)/100;
 
-                                double xx = bound_ball[AAA].center_x - bound_ball[AAA].speed_x * time / time_resolution + (bound_ball[AAA].center_x - bound_ball[j].center_x)/100;
-                                double yy = bound_ball[AAA].center_y - bound_ball[AAA].speed_y * time / time_resolution + (bound_ball[AAA].center_y - bound_ball[j].center_y)/100;
+                                double xx = bound_ball[other_ball].center_x - bound_ball[other_ball].speed_x * time / time_resolution + (bound_ball[other_ball].center_x - bound_ball[j].center_x)/100;
+                                double yy = bound_ball[other_ball].center_y - bound_ball[other_ball].speed_y * time / time_resolution + (bound_ball[other_ball].center_y - bound_ball[j].center_y)/100;
 
                                 // Both balls are backed up by the same fraction of a step, so they
                                 // sit at the contact point together before the new velocities are
                                 // applied.
                                 bound_ball[j].center_x = bound_ball[j].center_x - bound_ball[j].speed_x * time / time_resolution;
                                 bound_ball[j].center_y = bound_ball[j].center_y - bound_ball[j].speed_y * time / time_resolution;
-                                bound_ball[AAA].center_x = bound_ball[AAA].center_x - bound_ball[AAA].speed_x * time / time_resolution;
-                                bound_ball[AAA].center_y = bound_ball[AAA].center_y - bound_ball[AAA].speed_y * time / time_resolution;
+                                bound_ball[other_ball].center_x = bound_ball[other_ball].center_x - bound_ball[other_ball].speed_x * time / time_resolution;
+                                bound_ball[other_ball].center_y = bound_ball[other_ball].center_y - bound_ball[other_ball].speed_y * time / time_resolution;
 
                                 // Each ball gets its own kept share plus the share received from
                                 // the other. Both are assigned only after all parts have been
                                 // computed from the old velocities.
                                 bound_ball[j].speed_x = speed2_x1 + previous_speed_x1;
                                 bound_ball[j].speed_y = speed2_y1 + previous_speed_y1;
-                                bound_ball[AAA].speed_x = speed2_x + previous_speed_x;
-                                bound_ball[AAA].speed_y = speed2_y + previous_speed_y;
+                                bound_ball[other_ball].speed_x = speed2_x + previous_speed_x;
+                                bound_ball[other_ball].speed_y = speed2_y + previous_speed_y;
 
                                 bound_ball[j].center_x = bound_ball[j].center_x + bound_ball[j].speed_x * time / time_resolution;
                                 bound_ball[j].center_y = bound_ball[j].center_y + bound_ball[j].speed_y * time / time_resolution;
-                                bound_ball[AAA].center_x = bound_ball[AAA].center_x + bound_ball[AAA].speed_x * time / time_resolution;
-                                bound_ball[AAA].center_y = bound_ball[AAA].center_y + bound_ball[AAA].speed_y * time / time_resolution;
+                                bound_ball[other_ball].center_x = bound_ball[other_ball].center_x + bound_ball[other_ball].speed_x * time / time_resolution;
+                                bound_ball[other_ball].center_y = bound_ball[other_ball].center_y + bound_ball[other_ball].speed_y * time / time_resolution;
 
-                                if ((bound_ball[j].center_x - bound_ball[AAA].center_x) * (bound_ball[j].center_x - bound_ball[AAA].center_x) + (bound_ball[j].center_y - bound_ball[AAA].center_y) * (bound_ball[j].center_y - bound_ball[AAA].center_y) - (bound_ball[j].size + bound_ball[AAA].size) * (bound_ball[j].size + bound_ball[AAA].size) <= 0)
+                                if ((bound_ball[j].center_x - bound_ball[other_ball].center_x) * (bound_ball[j].center_x - bound_ball[other_ball].center_x) + (bound_ball[j].center_y - bound_ball[other_ball].center_y) * (bound_ball[j].center_y - bound_ball[other_ball].center_y) - (bound_ball[j].size + bound_ball[other_ball].size) * (bound_ball[j].size + bound_ball[other_ball].size) <= 0)
                                 {
                                     bound_ball[j].center_x = x2;
                                     bound_ball[j].center_y = y2;
-                                    bound_ball[AAA].center_x = xx;
-                                    bound_ball[AAA].center_y = yy;
+                                    bound_ball[other_ball].center_x = xx;
+                                    bound_ball[other_ball].center_y = yy;
                                 }
 
-                                bool environment1 = true;
+                                bool other_ball_not_pending = true;
                                 // Searches the pending part of the queue, the entries after
-                                // position j, for ball AAA. The search stops early by setting AA
-                                // to the end.
-                                for (int AA = j + 1; AA < num_of_will_check; AA++)
+                                // position j, for other_ball. The search stops early by setting
+                                // num to the end.
+                                for (int num = j + 1; num < num_of_will_check; num++)
                                 {
-                                    if (will_check_list[AA] == AAA)
+                                    if (will_check_list[num] == other_ball)
                                     {
-                                        environment1 = false;
-                                        AA = num_of_will_check;
+                                        other_ball_not_pending = false;
+                                        num = num_of_will_check;
                                     }
                                 }
-                                if (environment1)
+                                if (other_ball_not_pending)
                                 {
-                                    int previous_num_of_bound_ball = 0;
-                                    // Counts how often AAA was already queued before position j. A
-                                    // ball is queued at most 6 times this way, so the queue cannot
+                                    int times_queued = 0;
+                                    // Counts how often other_ball was already queued before position
+                                    // j. A ball is queued at most 6 times this way, so the queue cannot
                                     // grow without end when balls keep pushing each other.
-                                    for (int AA = 0; AA < j; AA++)
+                                    for (int num = 0; num < j; num++)
                                     {
-                                        if (will_check_list[AA] == AAA)
+                                        if (will_check_list[num] == other_ball)
                                         {
-                                            previous_num_of_bound_ball++;
+                                            times_queued++;
                                         }
                                     }
-                                    if (previous_num_of_bound_ball <= 5)
+                                    if (times_queued <= 5)
                                     {
                                         // No bound is checked here. will_check_list must have room
                                         // for every entry the cap above allows.
-                                        will_check_list[num_of_will_check] = AAA;
+                                        will_check_list[num_of_will_check] = other_ball;
                                         num_of_will_check = num_of_will_check + 1;
                                     }
                                 }
@@ -899,28 +900,28 @@ namespace UniversalGravitationW
 
                 // The same queueing rule as for the struck ball. j is appended only if it is not
                 // already pending after position j and has been queued at most 5 times before it.
-                bool environment = true;
+                bool not_pending = true;
                 for (int num = j + 1; num < num_of_will_check; num++)
                 {
                     if (will_check_list[num] == j)
                     {
-                        environment = false;
+                        not_pending = false;
                         num = num_of_will_check;
                     }
                 }
 
-                if (environment)
+                if (not_pending)
                 {
-                    int previous_num_of_bound_ball = 0;
+                    int times_queued = 0;
                     for (int num = 0; num < j; num++)
                     {
                         if (will_check_list[num] == j)
                         {
-                            previous_num_of_bound_ball++;
+                            times_queued++;
                         }
                     }
 
-                    if (previous_num_of_bound_ball <= 5)
+                    if (times_queued <= 5)
                     {
                         will_check_list[num_of_will_check] = j;
                         num_of_will_check = num_of_will_check + 1;
