@@ -280,8 +280,8 @@ namespace UniversalGravitationW
                             // ball have their centres inside the same goal hole.
                             for (p = 0; p < number_of_goal_hole; p++)
                             {
-                                int center_ball = -1;
                                 int earth_ball = -1;
+                                int moon_ball = -1;
 
                                 // もしもボールの数だけ繰り返し
                                 for (y = 0; y < number_of_bound_ball; y++)
@@ -290,22 +290,22 @@ namespace UniversalGravitationW
                                     // もしも地球かつ星中心に来てたら
                                     if (bound_ball[y].attribute == 0 && (bound_ball[y].center_x - goal_hole[p].center_x) * (bound_ball[y].center_x - goal_hole[p].center_x) + (bound_ball[y].center_y - goal_hole[p].center_y) * (bound_ball[y].center_y - goal_hole[p].center_y) <= goal_hole[p].size * goal_hole[p].size)
                                     {
-                                        // center_ball receives the attribute-0 ball. If several
+                                        // earth_ball receives the attribute-0 ball. If several
                                         // qualify, the last index wins.
-                                        center_ball = y;
+                                        earth_ball = y;
                                     }
 
                                     // もしも月かつ星中心に来てたら
                                     if (bound_ball[y].attribute == 1 && (bound_ball[y].center_x - goal_hole[p].center_x) * (bound_ball[y].center_x - goal_hole[p].center_x) + (bound_ball[y].center_y - goal_hole[p].center_y) * (bound_ball[y].center_y - goal_hole[p].center_y) <= goal_hole[p].size * goal_hole[p].size)
                                     {
-                                        // earth_ball receives the attribute-1 ball.
-                                        earth_ball = y;
+                                        // moon_ball receives the attribute-1 ball.
+                                        moon_ball = y;
                                     }
 
                                 } // もしもボールの数だけ繰り返し終わり
 
                                 // もしも地球と月の両方が星中心に来てたら
-                                if (center_ball >= 0 && earth_ball >= 0)
+                                if (earth_ball >= 0 && moon_ball >= 0)
                                 {
                                     int t = 0;
                                     // The goal-animation array is resized to exactly two more
@@ -332,8 +332,8 @@ namespace UniversalGravitationW
                                     } // もしも残す数だけ繰り返し終わり
 
                                     // ゴールアニメーションを増やす
-                                    goal_animation[number_of_goal_animation - 2] = new GoalAnimation(bound_ball[center_ball].attribute, bound_ball[center_ball].color_r, bound_ball[center_ball].color_g, bound_ball[center_ball].color_b, bound_ball[center_ball].center_x, bound_ball[center_ball].center_y, goal_hole[p].center_x, goal_hole[p].center_y, bound_ball[center_ball].size, 0);
-                                    goal_animation[number_of_goal_animation - 1] = new GoalAnimation(bound_ball[earth_ball].attribute, bound_ball[earth_ball].color_r, bound_ball[earth_ball].color_g, bound_ball[earth_ball].color_b, bound_ball[earth_ball].center_x, bound_ball[earth_ball].center_y, goal_hole[p].center_x, goal_hole[p].center_y, bound_ball[earth_ball].size, 0);
+                                    goal_animation[number_of_goal_animation - 2] = new GoalAnimation(bound_ball[earth_ball].attribute, bound_ball[earth_ball].color_r, bound_ball[earth_ball].color_g, bound_ball[earth_ball].color_b, bound_ball[earth_ball].center_x, bound_ball[earth_ball].center_y, goal_hole[p].center_x, goal_hole[p].center_y, bound_ball[earth_ball].size, 0);
+                                    goal_animation[number_of_goal_animation - 1] = new GoalAnimation(bound_ball[moon_ball].attribute, bound_ball[moon_ball].color_r, bound_ball[moon_ball].color_g, bound_ball[moon_ball].color_b, bound_ball[moon_ball].center_x, bound_ball[moon_ball].center_y, goal_hole[p].center_x, goal_hole[p].center_y, bound_ball[moon_ball].size, 0);
 
                                     int l = 0;
                                     // The indices of the balls that stay are collected in
@@ -343,7 +343,7 @@ namespace UniversalGravitationW
                                     // もしも生き残るボールだけ繰り返し
                                     for (y = 0; y < number_of_bound_ball; y++)
                                     {
-                                        if (y != center_ball && y != earth_ball)
+                                        if (y != earth_ball && y != moon_ball)
                                         {
                                             save_number[l] = y;
                                             l++;
@@ -3475,11 +3475,11 @@ namespace UniversalGravitationW
                     } // もしもBGM を再開できそうなら終わり
 
                     // もしもＡが押されたら
-                    GamePadState gamepad0_1ppX = GamePad.GetState(PlayerIndex.One);
-                    GamePadState gamepad0_2ppX = GamePad.GetState(PlayerIndex.Two);
-                    GamePadState gamepad0_3ppX = GamePad.GetState(PlayerIndex.Three);
-                    GamePadState gamepad0_4ppX = GamePad.GetState(PlayerIndex.Four);
-                    if (key.IsKeyDown(Keys.Space) || gamepad0_1ppX.Buttons.Start == ButtonState.Pressed || gamepad0_1ppX.Buttons.A == ButtonState.Pressed)
+                    GamePadState gamepad_one = GamePad.GetState(PlayerIndex.One);
+                    GamePadState gamepad_two = GamePad.GetState(PlayerIndex.Two);
+                    GamePadState gamepad_three = GamePad.GetState(PlayerIndex.Three);
+                    GamePadState gamepad_four = GamePad.GetState(PlayerIndex.Four);
+                    if (key.IsKeyDown(Keys.Space) || gamepad_one.Buttons.Start == ButtonState.Pressed || gamepad_one.Buttons.A == ButtonState.Pressed)
                     {
                         if (space_key_pressing_time == 0)
                         {
@@ -3489,7 +3489,7 @@ namespace UniversalGravitationW
 
                         space_key_pressing_time += (float)gameTime.ElapsedGameTime.TotalSeconds;
                     } // もしもＡが押されたら終わり
-                    else if (gamepad0_2ppX.Buttons.Start == ButtonState.Pressed || gamepad0_2ppX.Buttons.A == ButtonState.Pressed)
+                    else if (gamepad_two.Buttons.Start == ButtonState.Pressed || gamepad_two.Buttons.A == ButtonState.Pressed)
                     {
                         if (space_key_pressing_time == 0)
                         {
@@ -3499,7 +3499,7 @@ namespace UniversalGravitationW
 
                         space_key_pressing_time += (float)gameTime.ElapsedGameTime.TotalSeconds;
                     }
-                    else if (gamepad0_3ppX.Buttons.Start == ButtonState.Pressed || gamepad0_3ppX.Buttons.A == ButtonState.Pressed)
+                    else if (gamepad_three.Buttons.Start == ButtonState.Pressed || gamepad_three.Buttons.A == ButtonState.Pressed)
                     {
                         if (space_key_pressing_time == 0)
                         {
@@ -3509,7 +3509,7 @@ namespace UniversalGravitationW
 
                         space_key_pressing_time += (float)gameTime.ElapsedGameTime.TotalSeconds;
                     }
-                    else if (gamepad0_4ppX.Buttons.Start == ButtonState.Pressed || gamepad0_4ppX.Buttons.A == ButtonState.Pressed)
+                    else if (gamepad_four.Buttons.Start == ButtonState.Pressed || gamepad_four.Buttons.A == ButtonState.Pressed)
                     {
                         if (space_key_pressing_time == 0)
                         {
