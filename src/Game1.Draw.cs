@@ -353,15 +353,15 @@ namespace UniversalGravitationW
                 // Input is read here only to show the effective push strength. A or V doubles it
                 // and B or C halves it. Halving is checked last, so holding both shows half.
                 double now_key_pressing_acceleration = key_pressing_acceleration;
-                KeyboardState aKeyState = Keyboard.GetState();
-                GamePadState aGamePadState = GamePad.GetState(PlayerIndex.One);
+                KeyboardState key = Keyboard.GetState();
+                GamePadState gamepad = GamePad.GetState(PlayerIndex.One);
                 // controller_number 2..4 selects that pad. Any other value falls back to player
                 // one.
-                if (controller_number == 2) aGamePadState = GamePad.GetState(PlayerIndex.Two);
-                else if (controller_number == 3) aGamePadState = GamePad.GetState(PlayerIndex.Three);
-                else if (controller_number == 4) aGamePadState = GamePad.GetState(PlayerIndex.Four);
-                if (aKeyState.IsKeyDown(Keys.V) || aGamePadState.Buttons.A == ButtonState.Pressed) now_key_pressing_acceleration = key_pressing_acceleration * 2;
-                if (aKeyState.IsKeyDown(Keys.C) || aGamePadState.Buttons.B == ButtonState.Pressed) now_key_pressing_acceleration = key_pressing_acceleration / 2;
+                if (controller_number == 2) gamepad = GamePad.GetState(PlayerIndex.Two);
+                else if (controller_number == 3) gamepad = GamePad.GetState(PlayerIndex.Three);
+                else if (controller_number == 4) gamepad = GamePad.GetState(PlayerIndex.Four);
+                if (key.IsKeyDown(Keys.V) || gamepad.Buttons.A == ButtonState.Pressed) now_key_pressing_acceleration = key_pressing_acceleration * 2;
+                if (key.IsKeyDown(Keys.C) || gamepad.Buttons.B == ButtonState.Pressed) now_key_pressing_acceleration = key_pressing_acceleration / 2;
                 // The shown speed is the push acceleration ×2000. For example, 0.05 shows 100.
                 string speed_display = "Speed: " + (int)Math.Round(now_key_pressing_acceleration * 20 * 100);
                 Vector2 speed_center = Arial15.MeasureString(speed_display) / 2f;
@@ -589,13 +589,13 @@ namespace UniversalGravitationW
                     spriteBatch.DrawString(Arial15, operate_txt_4, new Vector2(75f, 380f), Color.Black, 0.0f, new Vector2(0f, 0f), 1.0f, SpriteEffects.None, 0.03f);
                 }
 
-                GamePadState ccGamePadState = GamePad.GetState(PlayerIndex.One);
-                if (controller_number == 2) ccGamePadState = GamePad.GetState(PlayerIndex.Two);
-                else if (controller_number == 3) ccGamePadState = GamePad.GetState(PlayerIndex.Three);
-                else if (controller_number == 4) ccGamePadState = GamePad.GetState(PlayerIndex.Four);
+                GamePadState chosen_gamepad = GamePad.GetState(PlayerIndex.One);
+                if (controller_number == 2) chosen_gamepad = GamePad.GetState(PlayerIndex.Two);
+                else if (controller_number == 3) chosen_gamepad = GamePad.GetState(PlayerIndex.Three);
+                else if (controller_number == 4) chosen_gamepad = GamePad.GetState(PlayerIndex.Four);
                 // Only the chosen controller is checked. Other pads being connected does not hide
                 // this prompt.
-                if (ccGamePadState.IsConnected == false)
+                if (chosen_gamepad.IsConnected == false)
                 {
                     Vector2 coodinate = new Vector2(400, 400);
                     string disconnect_display = "Connect Controller " + controller_number.ToString();
@@ -959,174 +959,174 @@ namespace UniversalGravitationW
                 {
                     if (delete_many_dialog_state == 1)
                     {
-                        Rectangle ccc = new Rectangle((int)450-60, (int)180+13, 20, 17);
-                        spriteBatch.Draw(triangle_to_down_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        Rectangle arrow_rect = new Rectangle((int)450-60, (int)180+13, 20, 17);
+                        spriteBatch.Draw(triangle_to_down_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                         // The left and right arrows appear only where the value can still move.
                         // The start stays at least 0 and never passes the end.
                         if (delete_start >= 1)
                         {
-                            ccc = new Rectangle((int)450 - 90, (int)180 - 10, 17, 20);
-                            spriteBatch.Draw(triangle_to_left_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                            arrow_rect = new Rectangle((int)450 - 90, (int)180 - 10, 17, 20);
+                            spriteBatch.Draw(triangle_to_left_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                         }
                         if (delete_start < delete_end)
                         {
-                            ccc = new Rectangle((int)450 - 60 + 33, (int)180 - 10, 17, 20);
-                            spriteBatch.Draw(triangle_to_right_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                            arrow_rect = new Rectangle((int)450 - 60 + 33, (int)180 - 10, 17, 20);
+                            spriteBatch.Draw(triangle_to_right_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                         }
                     }
                     else if (delete_many_dialog_state == 2)
                     {
-                        Rectangle ccc = new Rectangle((int)450 - 60, (int)240- 30, 20, 17);
-                        spriteBatch.Draw(triangle_to_up_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
-                        ccc = new Rectangle((int)450 - 60, (int)240 + 13, 20, 17);
-                        spriteBatch.Draw(triangle_to_down_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        Rectangle arrow_rect = new Rectangle((int)450 - 60, (int)240- 30, 20, 17);
+                        spriteBatch.Draw(triangle_to_up_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        arrow_rect = new Rectangle((int)450 - 60, (int)240 + 13, 20, 17);
+                        spriteBatch.Draw(triangle_to_down_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                         if (delete_start < delete_end)
                         {
-                            ccc = new Rectangle((int)450 - 90, (int)240 - 10, 17, 20);
-                            spriteBatch.Draw(triangle_to_left_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                            arrow_rect = new Rectangle((int)450 - 90, (int)240 - 10, 17, 20);
+                            spriteBatch.Draw(triangle_to_left_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                         }
                         // The end can still grow while it is below the last stage index.
                         if (delete_end <= the_number_of_stages - 2)
                         {
-                            ccc = new Rectangle((int)450 - 60 + 33, (int)240 - 10, 17, 20);
-                            spriteBatch.Draw(triangle_to_right_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                            arrow_rect = new Rectangle((int)450 - 60 + 33, (int)240 - 10, 17, 20);
+                            spriteBatch.Draw(triangle_to_right_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                         }
                     }
                     else if (delete_many_dialog_state == 3)
                     {
-                        Rectangle ccc = new Rectangle((int)500 - 110, (int)300 - 30, 20, 17);
-                        spriteBatch.Draw(triangle_to_up_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
-                        ccc = new Rectangle((int)500 - 110, (int)300 + 13, 20, 17);
-                        spriteBatch.Draw(triangle_to_down_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        Rectangle arrow_rect = new Rectangle((int)500 - 110, (int)300 - 30, 20, 17);
+                        spriteBatch.Draw(triangle_to_up_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        arrow_rect = new Rectangle((int)500 - 110, (int)300 + 13, 20, 17);
+                        spriteBatch.Draw(triangle_to_down_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                     }
                     else if (delete_many_dialog_state == 4)
                     {
-                        Rectangle ccc = new Rectangle((int)500 - 110, (int)330 - 30, 20, 17);
-                        spriteBatch.Draw(triangle_to_up_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
-                        ccc = new Rectangle((int)500 - 110, (int)330 + 13, 20, 17);
-                        spriteBatch.Draw(triangle_to_down_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        Rectangle arrow_rect = new Rectangle((int)500 - 110, (int)330 - 30, 20, 17);
+                        spriteBatch.Draw(triangle_to_up_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        arrow_rect = new Rectangle((int)500 - 110, (int)330 + 13, 20, 17);
+                        spriteBatch.Draw(triangle_to_down_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                     }
                     else if (delete_many_dialog_state == 5)
                     {
-                        Rectangle ccc = new Rectangle((int)500 - 110, (int)360 - 30, 20, 17);
-                        spriteBatch.Draw(triangle_to_up_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
-                        ccc = new Rectangle((int)500 - 110, (int)360 + 13, 20, 17);
-                        spriteBatch.Draw(triangle_to_down_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        Rectangle arrow_rect = new Rectangle((int)500 - 110, (int)360 - 30, 20, 17);
+                        spriteBatch.Draw(triangle_to_up_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        arrow_rect = new Rectangle((int)500 - 110, (int)360 + 13, 20, 17);
+                        spriteBatch.Draw(triangle_to_down_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                     }
                     else if (delete_many_dialog_state == 6)
                     {
-                        Rectangle ccc = new Rectangle((int)500 - 110, (int)390 - 30, 20, 17);
-                        spriteBatch.Draw(triangle_to_up_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
-                        ccc = new Rectangle((int)500 - 110, (int)390 + 13, 20, 17);
-                        spriteBatch.Draw(triangle_to_down_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        Rectangle arrow_rect = new Rectangle((int)500 - 110, (int)390 - 30, 20, 17);
+                        spriteBatch.Draw(triangle_to_up_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        arrow_rect = new Rectangle((int)500 - 110, (int)390 + 13, 20, 17);
+                        spriteBatch.Draw(triangle_to_down_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                     }
                     else if (delete_many_dialog_state == 7)
                     {
-                        Rectangle ccc = new Rectangle((int)350 - 10, (int)440 - 40, 20, 17);
-                        spriteBatch.Draw(triangle_to_up_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
-                        ccc = new Rectangle((int)350 + 53, (int)440 - 10, 17, 20);
-                        spriteBatch.Draw(triangle_to_right_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        Rectangle arrow_rect = new Rectangle((int)350 - 10, (int)440 - 40, 20, 17);
+                        spriteBatch.Draw(triangle_to_up_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        arrow_rect = new Rectangle((int)350 + 53, (int)440 - 10, 17, 20);
+                        spriteBatch.Draw(triangle_to_right_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                     }
                     else if (delete_many_dialog_state == 8)
                     {
-                        Rectangle ccc = new Rectangle((int)450 - 10, (int)440 - 40, 20, 17);
-                        spriteBatch.Draw(triangle_to_up_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
-                        ccc = new Rectangle((int)450 - 70, (int)440 - 10, 17, 20);
-                        spriteBatch.Draw(triangle_to_left_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        Rectangle arrow_rect = new Rectangle((int)450 - 10, (int)440 - 40, 20, 17);
+                        spriteBatch.Draw(triangle_to_up_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        arrow_rect = new Rectangle((int)450 - 70, (int)440 - 10, 17, 20);
+                        spriteBatch.Draw(triangle_to_left_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                     }
                 }
                 else if (delete_one_dialog_state >= 1)
                 {
                     if (delete_one_dialog_state == 3)
                     {
-                        Rectangle ccc = new Rectangle((int)450 - 60, (int)260 + 13, 20, 17);
-                        spriteBatch.Draw(triangle_to_down_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        Rectangle arrow_rect = new Rectangle((int)450 - 60, (int)260 + 13, 20, 17);
+                        spriteBatch.Draw(triangle_to_down_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                     }
                     else if (delete_one_dialog_state == 4)
                     {
-                        Rectangle ccc = new Rectangle((int)450 - 60, (int)290 - 30, 20, 17);
-                        spriteBatch.Draw(triangle_to_up_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
-                        ccc = new Rectangle((int)450 - 60, (int)290 + 13, 20, 17);
-                        spriteBatch.Draw(triangle_to_down_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        Rectangle arrow_rect = new Rectangle((int)450 - 60, (int)290 - 30, 20, 17);
+                        spriteBatch.Draw(triangle_to_up_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        arrow_rect = new Rectangle((int)450 - 60, (int)290 + 13, 20, 17);
+                        spriteBatch.Draw(triangle_to_down_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                     }
                     else if (delete_one_dialog_state == 5)
                     {
-                        Rectangle ccc = new Rectangle((int)500 - 110, (int)320 - 30, 20, 17);
-                        spriteBatch.Draw(triangle_to_up_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
-                        ccc = new Rectangle((int)500 - 110, (int)320 + 13, 20, 17);
-                        spriteBatch.Draw(triangle_to_down_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        Rectangle arrow_rect = new Rectangle((int)500 - 110, (int)320 - 30, 20, 17);
+                        spriteBatch.Draw(triangle_to_up_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        arrow_rect = new Rectangle((int)500 - 110, (int)320 + 13, 20, 17);
+                        spriteBatch.Draw(triangle_to_down_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                     }
                     else if (delete_one_dialog_state == 6)
                     {
-                        Rectangle ccc = new Rectangle((int)500 - 110, (int)350 - 30, 20, 17);
-                        spriteBatch.Draw(triangle_to_up_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
-                        ccc = new Rectangle((int)500 - 110, (int)350 + 13, 20, 17);
-                        spriteBatch.Draw(triangle_to_down_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        Rectangle arrow_rect = new Rectangle((int)500 - 110, (int)350 - 30, 20, 17);
+                        spriteBatch.Draw(triangle_to_up_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        arrow_rect = new Rectangle((int)500 - 110, (int)350 + 13, 20, 17);
+                        spriteBatch.Draw(triangle_to_down_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                     }
                     else if (delete_one_dialog_state == 7)
                     {
-                        Rectangle ccc = new Rectangle((int)350 - 10, (int)400 - 40, 20, 17);
-                        spriteBatch.Draw(triangle_to_up_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
-                        ccc = new Rectangle((int)350 + 53, (int)400 - 10, 17, 20);
-                        spriteBatch.Draw(triangle_to_right_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        Rectangle arrow_rect = new Rectangle((int)350 - 10, (int)400 - 40, 20, 17);
+                        spriteBatch.Draw(triangle_to_up_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        arrow_rect = new Rectangle((int)350 + 53, (int)400 - 10, 17, 20);
+                        spriteBatch.Draw(triangle_to_right_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                     }
                     else if (delete_one_dialog_state == 8)
                     {
-                        Rectangle ccc = new Rectangle((int)450 - 10, (int)400 - 40, 20, 17);
-                        spriteBatch.Draw(triangle_to_up_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
-                        ccc = new Rectangle((int)450 - 70, (int)400 - 10, 17, 20);
-                        spriteBatch.Draw(triangle_to_left_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        Rectangle arrow_rect = new Rectangle((int)450 - 10, (int)400 - 40, 20, 17);
+                        spriteBatch.Draw(triangle_to_up_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        arrow_rect = new Rectangle((int)450 - 70, (int)400 - 10, 17, 20);
+                        spriteBatch.Draw(triangle_to_left_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                     }
                 }
                 else if (select_button_state == 1)
                 {
-                    Rectangle ccc = new Rectangle((int)stage_num_pos.X - 10, (int)stage_num_pos.Y + 40, 20, 17);
-                    spriteBatch.Draw(triangle_to_down_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                    Rectangle arrow_rect = new Rectangle((int)stage_num_pos.X - 10, (int)stage_num_pos.Y + 40, 20, 17);
+                    spriteBatch.Draw(triangle_to_down_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                     // The stage picker shows left while above the first stage and right while
                     // below the last.
                     if (now_stage_num >= 1)
                     {
-                        ccc = new Rectangle((int)stage_num_pos.X - 45, (int)stage_num_pos.Y - 10, 17, 20);
-                        spriteBatch.Draw(triangle_to_left_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        arrow_rect = new Rectangle((int)stage_num_pos.X - 45, (int)stage_num_pos.Y - 10, 17, 20);
+                        spriteBatch.Draw(triangle_to_left_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                     }
                     if (now_stage_num <= the_number_of_stages - 2)
                     {
-                        ccc = new Rectangle((int)stage_num_pos.X + 28, (int)stage_num_pos.Y - 10, 17, 20);
-                        spriteBatch.Draw(triangle_to_right_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        arrow_rect = new Rectangle((int)stage_num_pos.X + 28, (int)stage_num_pos.Y - 10, 17, 20);
+                        spriteBatch.Draw(triangle_to_right_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                     }
                 }
                 else if (select_button_state == 999)
                 {
-                    Rectangle ccc = new Rectangle((int)delete_pos.X - 10, (int)delete_pos.Y + 25, 20, 17);
-                    spriteBatch.Draw(triangle_to_down_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
-                    ccc = new Rectangle((int)delete_pos.X - 75, (int)delete_pos.Y - 10, 17, 20);
-                    spriteBatch.Draw(triangle_to_left_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                    Rectangle arrow_rect = new Rectangle((int)delete_pos.X - 10, (int)delete_pos.Y + 25, 20, 17);
+                    spriteBatch.Draw(triangle_to_down_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                    arrow_rect = new Rectangle((int)delete_pos.X - 75, (int)delete_pos.Y - 10, 17, 20);
+                    spriteBatch.Draw(triangle_to_left_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                 }
                 else if (select_button_state >= 1000 && select_button_state <= 1000 + the_number_of_stages - 1)
                 {
-                    Rectangle ccc = new Rectangle((int)(hor_start_coord - 35) - 7, (int)(ver_start_coord + 30 + 25 * (select_button_state - 1000) - 25 - record_scroll), 15, 13);
-                    spriteBatch.Draw(triangle_to_up_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
-                    ccc = new Rectangle((int)(hor_start_coord - 35) - 47, (int)(ver_start_coord + 30 + 25 * (select_button_state - 1000) - 7 - record_scroll), 13, 15);
-                    spriteBatch.Draw(triangle_to_left_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                    Rectangle arrow_rect = new Rectangle((int)(hor_start_coord - 35) - 7, (int)(ver_start_coord + 30 + 25 * (select_button_state - 1000) - 25 - record_scroll), 15, 13);
+                    spriteBatch.Draw(triangle_to_up_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                    arrow_rect = new Rectangle((int)(hor_start_coord - 35) - 47, (int)(ver_start_coord + 30 + 25 * (select_button_state - 1000) - 7 - record_scroll), 13, 15);
+                    spriteBatch.Draw(triangle_to_left_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                     // No down arrow on the last row, since the focus cannot move past it.
                     if (select_button_state <= 1000 + the_number_of_stages-2)
                     {
-                        ccc = new Rectangle((int)(hor_start_coord - 35) - 7, (int)(ver_start_coord + 30 + 25 * (select_button_state - 1000) + 11 - record_scroll), 15, 13);
-                        spriteBatch.Draw(triangle_to_down_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        arrow_rect = new Rectangle((int)(hor_start_coord - 35) - 7, (int)(ver_start_coord + 30 + 25 * (select_button_state - 1000) + 11 - record_scroll), 15, 13);
+                        spriteBatch.Draw(triangle_to_down_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                     }
                 }
                 else
                 {
-                    Rectangle ccc = new Rectangle((int)start_pos.X - 10, (int)start_pos.Y - 55, 20, 17);
-                    spriteBatch.Draw(triangle_to_up_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
-                    ccc = new Rectangle((int)start_pos.X + 80, (int)start_pos.Y - 10, 17, 20);
-                    spriteBatch.Draw(triangle_to_right_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                    Rectangle arrow_rect = new Rectangle((int)start_pos.X - 10, (int)start_pos.Y - 55, 20, 17);
+                    spriteBatch.Draw(triangle_to_up_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                    arrow_rect = new Rectangle((int)start_pos.X + 80, (int)start_pos.Y - 10, 17, 20);
+                    spriteBatch.Draw(triangle_to_right_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                 }
-                GamePadState cGamePadState = GamePad.GetState(PlayerIndex.One);
-                if (controller_number == 2) cGamePadState = GamePad.GetState(PlayerIndex.Two);
-                else if (controller_number == 3) cGamePadState = GamePad.GetState(PlayerIndex.Three);
-                else if (controller_number == 4) cGamePadState = GamePad.GetState(PlayerIndex.Four);
-                if (cGamePadState.IsConnected == false)
+                GamePadState chosen_gamepad = GamePad.GetState(PlayerIndex.One);
+                if (controller_number == 2) chosen_gamepad = GamePad.GetState(PlayerIndex.Two);
+                else if (controller_number == 3) chosen_gamepad = GamePad.GetState(PlayerIndex.Three);
+                else if (controller_number == 4) chosen_gamepad = GamePad.GetState(PlayerIndex.Four);
+                if (chosen_gamepad.IsConnected == false)
                 {
                     Vector2 coodinate = new Vector2(400, 400);
                     string disconnect_display = "Connect Controller " + controller_number.ToString();
@@ -1265,93 +1265,93 @@ namespace UniversalGravitationW
                 {
                     if (option_dialog_state == 1)
                     {
-                        Rectangle ccc = new Rectangle((int)gravity_pos.X + 130, (int)gravity_pos.Y + 33, 20, 17);
-                        spriteBatch.Draw(triangle_to_down_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        Rectangle arrow_rect = new Rectangle((int)gravity_pos.X + 130, (int)gravity_pos.Y + 33, 20, 17);
+                        spriteBatch.Draw(triangle_to_down_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                         // Gravity runs 1..5, so the arrows show only where it can still move.
                         if (gravity_strength >= 2)
                         {
-                            ccc = new Rectangle((int)gravity_pos.X + 190, (int)gravity_pos.Y + 3, 17, 20);
-                            spriteBatch.Draw(triangle_to_left_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                            arrow_rect = new Rectangle((int)gravity_pos.X + 190, (int)gravity_pos.Y + 3, 17, 20);
+                            spriteBatch.Draw(triangle_to_left_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                         }
                         if (gravity_strength <= 4)
                         {
-                            ccc = new Rectangle((int)gravity_pos.X +330, (int)gravity_pos.Y + 3, 17, 20);
-                            spriteBatch.Draw(triangle_to_right_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                            arrow_rect = new Rectangle((int)gravity_pos.X +330, (int)gravity_pos.Y + 3, 17, 20);
+                            spriteBatch.Draw(triangle_to_right_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                         }
                     }
                     else if (option_dialog_state == 2)
                     {
-                        Rectangle ccc = new Rectangle((int)earth_endurance_pos.X + 130, (int)earth_endurance_pos.Y - 24, 20, 17);
-                        spriteBatch.Draw(triangle_to_up_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
-                        ccc = new Rectangle((int)earth_endurance_pos.X + 130, (int)earth_endurance_pos.Y + 33, 20, 17);
-                        spriteBatch.Draw(triangle_to_down_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        Rectangle arrow_rect = new Rectangle((int)earth_endurance_pos.X + 130, (int)earth_endurance_pos.Y - 24, 20, 17);
+                        spriteBatch.Draw(triangle_to_up_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        arrow_rect = new Rectangle((int)earth_endurance_pos.X + 130, (int)earth_endurance_pos.Y + 33, 20, 17);
+                        spriteBatch.Draw(triangle_to_down_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                         // The left arrow shows while endurance is at least 2, and the right arrow
                         // while it is at most 100.
                         if (earth_endurance >= 2)
                         {
-                            ccc = new Rectangle((int)earth_endurance_pos.X + 195, (int)earth_endurance_pos.Y + 3, 17, 20);
-                            spriteBatch.Draw(triangle_to_left_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                            arrow_rect = new Rectangle((int)earth_endurance_pos.X + 195, (int)earth_endurance_pos.Y + 3, 17, 20);
+                            spriteBatch.Draw(triangle_to_left_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                         }
                         if (earth_endurance <= 100)
                         {
-                            ccc = new Rectangle((int)earth_endurance_pos.X + 255, (int)earth_endurance_pos.Y + 3, 17, 20);
-                            spriteBatch.Draw(triangle_to_right_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                            arrow_rect = new Rectangle((int)earth_endurance_pos.X + 255, (int)earth_endurance_pos.Y + 3, 17, 20);
+                            spriteBatch.Draw(triangle_to_right_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                         }
                     }
                     else if (option_dialog_state == 3)
                     {
-                        Rectangle ccc = new Rectangle((int)wolrd_pos.X + 130, (int)wolrd_pos.Y - 24, 20, 17);
-                        spriteBatch.Draw(triangle_to_up_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
-                        ccc = new Rectangle((int)wolrd_pos.X + 130, (int)wolrd_pos.Y + 33, 20, 17);
-                        spriteBatch.Draw(triangle_to_down_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        Rectangle arrow_rect = new Rectangle((int)wolrd_pos.X + 130, (int)wolrd_pos.Y - 24, 20, 17);
+                        spriteBatch.Draw(triangle_to_up_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        arrow_rect = new Rectangle((int)wolrd_pos.X + 130, (int)wolrd_pos.Y + 33, 20, 17);
+                        spriteBatch.Draw(triangle_to_down_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                         // another_world is treated as 0 or 1, with one arrow pointing toward the
                         // other value.
                         if (another_world >= 1)
                         {
-                            ccc = new Rectangle((int)wolrd_pos.X + 80, (int)wolrd_pos.Y + 3, 17, 20);
-                            spriteBatch.Draw(triangle_to_left_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                            arrow_rect = new Rectangle((int)wolrd_pos.X + 80, (int)wolrd_pos.Y + 3, 17, 20);
+                            spriteBatch.Draw(triangle_to_left_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                         }
                         if (another_world <= 0)
                         {
-                            ccc = new Rectangle((int)wolrd_pos.X + 250, (int)wolrd_pos.Y + 3, 17, 20);
-                            spriteBatch.Draw(triangle_to_right_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                            arrow_rect = new Rectangle((int)wolrd_pos.X + 250, (int)wolrd_pos.Y + 3, 17, 20);
+                            spriteBatch.Draw(triangle_to_right_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                         }
                     }
                     else if (option_dialog_state == 4)
                     {
-                        Rectangle ccc = new Rectangle((int)save_pos.X - 10, (int)save_pos.Y - 45, 20, 17);
-                        spriteBatch.Draw(triangle_to_up_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
-                        ccc = new Rectangle((int)save_pos.X - 10, (int)save_pos.Y + 28, 20, 17);
-                        spriteBatch.Draw(triangle_to_down_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        Rectangle arrow_rect = new Rectangle((int)save_pos.X - 10, (int)save_pos.Y - 45, 20, 17);
+                        spriteBatch.Draw(triangle_to_up_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        arrow_rect = new Rectangle((int)save_pos.X - 10, (int)save_pos.Y + 28, 20, 17);
+                        spriteBatch.Draw(triangle_to_down_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                     }
                     else if (option_dialog_state == 5)
                     {
-                        Rectangle ccc = new Rectangle((int)op_ok_pos.X - 10, (int)op_ok_pos.Y - 45, 20, 17);
-                        spriteBatch.Draw(triangle_to_up_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                        Rectangle arrow_rect = new Rectangle((int)op_ok_pos.X - 10, (int)op_ok_pos.Y - 45, 20, 17);
+                        spriteBatch.Draw(triangle_to_up_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                     }
                 }
                 else if (select_button_state == 1)
                 {
-                    Rectangle ccc = new Rectangle((int)play_pos.X - 10, (int)play_pos.Y - 55, 20, 17);
-                    spriteBatch.Draw(triangle_to_up_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
-                    ccc = new Rectangle((int)play_pos.X - 10, (int)play_pos.Y + 35, 20, 17);
-                    spriteBatch.Draw(triangle_to_down_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                    Rectangle arrow_rect = new Rectangle((int)play_pos.X - 10, (int)play_pos.Y - 55, 20, 17);
+                    spriteBatch.Draw(triangle_to_up_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                    arrow_rect = new Rectangle((int)play_pos.X - 10, (int)play_pos.Y + 35, 20, 17);
+                    spriteBatch.Draw(triangle_to_down_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                 }
                 else if (select_button_state == 2)
                 {
-                    Rectangle ccc = new Rectangle((int)exit_pos.X - 10, (int)exit_pos.Y - 55, 20, 17);
-                    spriteBatch.Draw(triangle_to_up_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                    Rectangle arrow_rect = new Rectangle((int)exit_pos.X - 10, (int)exit_pos.Y - 55, 20, 17);
+                    spriteBatch.Draw(triangle_to_up_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                 }
                 else
                 {
-                    Rectangle ccc = new Rectangle((int)op_select_pos.X - 10, (int)op_select_pos.Y + 35, 20, 17);
-                    spriteBatch.Draw(triangle_to_down_image, ccc, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
+                    Rectangle arrow_rect = new Rectangle((int)op_select_pos.X - 10, (int)op_select_pos.Y + 35, 20, 17);
+                    spriteBatch.Draw(triangle_to_down_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                 }
-                GamePadState cGamePadState = GamePad.GetState(PlayerIndex.One);
-                if (controller_number == 2) cGamePadState = GamePad.GetState(PlayerIndex.Two);
-                else if (controller_number == 3) cGamePadState = GamePad.GetState(PlayerIndex.Three);
-                else if (controller_number == 4) cGamePadState = GamePad.GetState(PlayerIndex.Four);
-                if (cGamePadState.IsConnected == false)
+                GamePadState chosen_gamepad = GamePad.GetState(PlayerIndex.One);
+                if (controller_number == 2) chosen_gamepad = GamePad.GetState(PlayerIndex.Two);
+                else if (controller_number == 3) chosen_gamepad = GamePad.GetState(PlayerIndex.Three);
+                else if (controller_number == 4) chosen_gamepad = GamePad.GetState(PlayerIndex.Four);
+                if (chosen_gamepad.IsConnected == false)
                 {
                     Vector2 coodinate = new Vector2(400, 400);
                     string disconnect_display = "Connect Controller " + controller_number.ToString();
@@ -1380,13 +1380,13 @@ namespace UniversalGravitationW
                 spriteBatch.DrawString(Arial40, press_start_display, new Vector2(press_start_coodinate.X + 5, press_start_coodinate.Y + 5), Color.Gray, 0.0f, new Vector2((int)Math.Round(center_press_start_display.X), (int)Math.Round(center_press_start_display.Y)), 1.0f, SpriteEffects.None, 0.5f);
                 spriteBatch.DrawString(Arial40, press_start_display, press_start_coodinate, Color.LawnGreen, 0.0f, new Vector2((int)Math.Round(center_press_start_display.X), (int)Math.Round(center_press_start_display.Y)), 1.0f, SpriteEffects.None, 0.5f);
 
-                GamePadState p1 = GamePad.GetState(PlayerIndex.One);
-                GamePadState p2 = GamePad.GetState(PlayerIndex.Two);
-                GamePadState p3 = GamePad.GetState(PlayerIndex.Three);
-                GamePadState p4 = GamePad.GetState(PlayerIndex.Four);
+                GamePadState gamepad_one = GamePad.GetState(PlayerIndex.One);
+                GamePadState gamepad_two = GamePad.GetState(PlayerIndex.Two);
+                GamePadState gamepad_three = GamePad.GetState(PlayerIndex.Three);
+                GamePadState gamepad_four = GamePad.GetState(PlayerIndex.Four);
                 // On the press-start screen no controller is chosen yet, so the prompt appears
                 // only when none of the four pads is connected.
-                if (p1.IsConnected == false && p2.IsConnected == false && p3.IsConnected == false && p4.IsConnected == false)
+                if (gamepad_one.IsConnected == false && gamepad_two.IsConnected == false && gamepad_three.IsConnected == false && gamepad_four.IsConnected == false)
                 {
                     Vector2 coodinate = new Vector2(400, 400);
                     string disconnect_display = "Connect Controller";
