@@ -289,10 +289,10 @@ namespace UniversalGravitationW
                 Vector2 stage_center = Arial20.MeasureString(stage_string) / 2f;
                 spriteBatch.DrawString(Arial20, stage_string, new Vector2(660f, 35f), Color.Blue, 0.0f, new Vector2((int)Math.Round(stage_center.X), (int)Math.Round(stage_center.Y)), 1.0f, SpriteEffects.None, 0.5f);
 
-                string challenge_num_string = "Challenge: " + (int)(how_many_challenge);
+                string challenge_num_string = "Challenge: " + how_many_challenge;
                 spriteBatch.DrawString(Arial15, challenge_num_string, new Vector2(565, 75f), Color.Black, 0.0f, new Vector2(0f, 0f), 1.0f, SpriteEffects.None, 0.5f);
 
-                string min_challenge_display = "Best: " + (int)minimum_challenge_num[now_stage_num];
+                string min_challenge_display = "Best: " + minimum_challenge_num[now_stage_num];
                 // 9999 is the value that marks no challenge count for a stage.
                 if (minimum_challenge_num[now_stage_num] == 9999) min_challenge_display = "Best: No record";
                 spriteBatch.DrawString(Arial15, min_challenge_display, new Vector2(570, 95f), Color.Brown, 0.0f, new Vector2(0f, 0f), 1.0f, SpriteEffects.None, 0.5f);
@@ -301,27 +301,27 @@ namespace UniversalGravitationW
                 // now_playing_time is in milliseconds. The sign is stripped before splitting into
                 // fields and restored as a "- " prefix below. For example, 3723456 ms gives hour
                 // 1, minute 2, second 3 and tenth 4, shown as "01:02:03.4".
-                string now_time_hour = ((int)(Math.Abs(now_playing_time) / 1000 / 60 / 60)).ToString(); if (now_time_hour.Length == 1) now_time_hour = "0" + now_time_hour;
-                string now_time_minute = ((int)(Math.Abs(now_playing_time) / 1000 / 60 % 60)).ToString(); if (now_time_minute.Length == 1) now_time_minute = "0" + now_time_minute;
-                string now_time_second = ((int)(Math.Abs(now_playing_time) / 1000 % 60)).ToString(); if (now_time_second.Length == 1) now_time_second = "0" + now_time_second;
+                string now_time_hour = (Math.Abs(now_playing_time) / 1000 / 60 / 60).ToString(); if (now_time_hour.Length == 1) now_time_hour = "0" + now_time_hour;
+                string now_time_minute = (Math.Abs(now_playing_time) / 1000 / 60 % 60).ToString(); if (now_time_minute.Length == 1) now_time_minute = "0" + now_time_minute;
+                string now_time_second = (Math.Abs(now_playing_time) / 1000 % 60).ToString(); if (now_time_second.Length == 1) now_time_second = "0" + now_time_second;
                 // Despite the name, this is only the tenths digit: % 1000 / 100 keeps 0..9. For
                 // example, 456 ms gives 4.
-                string now_time_millisecond = ((int)(Math.Abs(now_playing_time) % 1000 / 100)).ToString();
+                string now_time_millisecond = (Math.Abs(now_playing_time) % 1000 / 100).ToString();
                 // Under one hour the hour field is left out, giving "mm:ss.t". For example, 83400
                 // ms gives "01:23.4".
                 string now_time_string = now_time_minute + ":" + now_time_second + "." + now_time_millisecond;
-                if ((int)(Math.Abs(now_playing_time) / 1000 / 60 / 60) > 0) now_time_string = now_time_hour + ":" + now_time_minute + ":" + now_time_second + "." + now_time_millisecond;
+                if (Math.Abs(now_playing_time) / 1000 / 60 / 60 > 0) now_time_string = now_time_hour + ":" + now_time_minute + ":" + now_time_second + "." + now_time_millisecond;
                 // Negative time is the pre-start countdown, shown with a leading "- ".
                 if (now_playing_time < 0) now_time_string = "- " + now_time_string;
                 spriteBatch.DrawString(Arial15, now_time_display + (now_time_string).ToString(), new Vector2(565, 120f), Color.Black, 0.0f, new Vector2(0f, 0f), 1.0f, SpriteEffects.None, 0.5f);
 
                 string min_time_string = "";
-                string min_time_hour = ((int)(Math.Abs(minimum_clear_time[now_stage_num]) / 1000 / 60 / 60)).ToString(); if (min_time_hour.Length == 1) min_time_hour = "0" + min_time_hour;
-                string min_time_minute = ((int)(Math.Abs(minimum_clear_time[now_stage_num]) / 1000 / 60 % 60)).ToString(); if (min_time_minute.Length == 1) min_time_minute = "0" + min_time_minute;
-                string min_time_second = ((int)(Math.Abs(minimum_clear_time[now_stage_num]) / 1000 % 60)).ToString(); if (min_time_second.Length == 1) min_time_second = "0" + min_time_second;
-                string min_time_millisecond = ((int)(Math.Abs(minimum_clear_time[now_stage_num]) % 1000 / 100)).ToString();
+                string min_time_hour = (Math.Abs(minimum_clear_time[now_stage_num]) / 1000 / 60 / 60).ToString(); if (min_time_hour.Length == 1) min_time_hour = "0" + min_time_hour;
+                string min_time_minute = (Math.Abs(minimum_clear_time[now_stage_num]) / 1000 / 60 % 60).ToString(); if (min_time_minute.Length == 1) min_time_minute = "0" + min_time_minute;
+                string min_time_second = (Math.Abs(minimum_clear_time[now_stage_num]) / 1000 % 60).ToString(); if (min_time_second.Length == 1) min_time_second = "0" + min_time_second;
+                string min_time_millisecond = (Math.Abs(minimum_clear_time[now_stage_num]) % 1000 / 100).ToString();
                 min_time_string = min_time_minute + ":" + min_time_second + "." + min_time_millisecond;
-                if ((int)(Math.Abs(minimum_clear_time[now_stage_num]) / 1000 / 60 / 60) > 0) min_time_string = min_time_hour + ":" + min_time_minute + ":" + min_time_second + "." + min_time_millisecond;
+                if (Math.Abs(minimum_clear_time[now_stage_num]) / 1000 / 60 / 60 > 0) min_time_string = min_time_hour + ":" + min_time_minute + ":" + min_time_second + "." + min_time_millisecond;
                 if (minimum_clear_time[now_stage_num] < 0) min_time_string = "- " + min_time_string;
                 // 99999999 is the value that marks no clear time for a stage. It is checked after
                 // formatting, so it replaces the formatted text.
@@ -332,7 +332,7 @@ namespace UniversalGravitationW
                 string damage_display = "Damage: " + total_earth_damage;
                 spriteBatch.DrawString(Arial15, damage_display, new Vector2(565, 165f), Color.Black, 0.0f, new Vector2(0f, 0f), 1.0f, SpriteEffects.None, 0.5f);
 
-                string min_damage_display = "Best: " + (int)minimum_explosion_num[now_stage_num];
+                string min_damage_display = "Best: " + minimum_explosion_num[now_stage_num];
                 // 9999 also marks no damage record.
                 if (minimum_explosion_num[now_stage_num] == 9999) min_damage_display = "Best: No record";
                 spriteBatch.DrawString(Arial15, min_damage_display, new Vector2(570, 185f), Color.Brown, 0.0f, new Vector2(0f, 0f), 1.0f, SpriteEffects.None, 0.5f);
@@ -959,79 +959,79 @@ namespace UniversalGravitationW
                 {
                     if (delete_many_dialog_state == 1)
                     {
-                        Rectangle arrow_rect = new Rectangle((int)450-60, (int)180+13, 20, 17);
+                        Rectangle arrow_rect = new Rectangle(450-60, 180+13, 20, 17);
                         spriteBatch.Draw(triangle_to_down_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                         // The left and right arrows appear only where the value can still move.
                         // The start stays at least 0 and never passes the end.
                         if (delete_start >= 1)
                         {
-                            arrow_rect = new Rectangle((int)450 - 90, (int)180 - 10, 17, 20);
+                            arrow_rect = new Rectangle(450 - 90, 180 - 10, 17, 20);
                             spriteBatch.Draw(triangle_to_left_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                         }
                         if (delete_start < delete_end)
                         {
-                            arrow_rect = new Rectangle((int)450 - 60 + 33, (int)180 - 10, 17, 20);
+                            arrow_rect = new Rectangle(450 - 60 + 33, 180 - 10, 17, 20);
                             spriteBatch.Draw(triangle_to_right_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                         }
                     }
                     else if (delete_many_dialog_state == 2)
                     {
-                        Rectangle arrow_rect = new Rectangle((int)450 - 60, (int)240- 30, 20, 17);
+                        Rectangle arrow_rect = new Rectangle(450 - 60, 240- 30, 20, 17);
                         spriteBatch.Draw(triangle_to_up_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
-                        arrow_rect = new Rectangle((int)450 - 60, (int)240 + 13, 20, 17);
+                        arrow_rect = new Rectangle(450 - 60, 240 + 13, 20, 17);
                         spriteBatch.Draw(triangle_to_down_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                         if (delete_start < delete_end)
                         {
-                            arrow_rect = new Rectangle((int)450 - 90, (int)240 - 10, 17, 20);
+                            arrow_rect = new Rectangle(450 - 90, 240 - 10, 17, 20);
                             spriteBatch.Draw(triangle_to_left_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                         }
                         // The end can still grow while it is below the last stage index.
                         if (delete_end <= the_number_of_stages - 2)
                         {
-                            arrow_rect = new Rectangle((int)450 - 60 + 33, (int)240 - 10, 17, 20);
+                            arrow_rect = new Rectangle(450 - 60 + 33, 240 - 10, 17, 20);
                             spriteBatch.Draw(triangle_to_right_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                         }
                     }
                     else if (delete_many_dialog_state == 3)
                     {
-                        Rectangle arrow_rect = new Rectangle((int)500 - 110, (int)300 - 30, 20, 17);
+                        Rectangle arrow_rect = new Rectangle(500 - 110, 300 - 30, 20, 17);
                         spriteBatch.Draw(triangle_to_up_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
-                        arrow_rect = new Rectangle((int)500 - 110, (int)300 + 13, 20, 17);
+                        arrow_rect = new Rectangle(500 - 110, 300 + 13, 20, 17);
                         spriteBatch.Draw(triangle_to_down_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                     }
                     else if (delete_many_dialog_state == 4)
                     {
-                        Rectangle arrow_rect = new Rectangle((int)500 - 110, (int)330 - 30, 20, 17);
+                        Rectangle arrow_rect = new Rectangle(500 - 110, 330 - 30, 20, 17);
                         spriteBatch.Draw(triangle_to_up_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
-                        arrow_rect = new Rectangle((int)500 - 110, (int)330 + 13, 20, 17);
+                        arrow_rect = new Rectangle(500 - 110, 330 + 13, 20, 17);
                         spriteBatch.Draw(triangle_to_down_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                     }
                     else if (delete_many_dialog_state == 5)
                     {
-                        Rectangle arrow_rect = new Rectangle((int)500 - 110, (int)360 - 30, 20, 17);
+                        Rectangle arrow_rect = new Rectangle(500 - 110, 360 - 30, 20, 17);
                         spriteBatch.Draw(triangle_to_up_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
-                        arrow_rect = new Rectangle((int)500 - 110, (int)360 + 13, 20, 17);
+                        arrow_rect = new Rectangle(500 - 110, 360 + 13, 20, 17);
                         spriteBatch.Draw(triangle_to_down_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                     }
                     else if (delete_many_dialog_state == 6)
                     {
-                        Rectangle arrow_rect = new Rectangle((int)500 - 110, (int)390 - 30, 20, 17);
+                        Rectangle arrow_rect = new Rectangle(500 - 110, 390 - 30, 20, 17);
                         spriteBatch.Draw(triangle_to_up_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
-                        arrow_rect = new Rectangle((int)500 - 110, (int)390 + 13, 20, 17);
+                        arrow_rect = new Rectangle(500 - 110, 390 + 13, 20, 17);
                         spriteBatch.Draw(triangle_to_down_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                     }
                     else if (delete_many_dialog_state == 7)
                     {
-                        Rectangle arrow_rect = new Rectangle((int)350 - 10, (int)440 - 40, 20, 17);
+                        Rectangle arrow_rect = new Rectangle(350 - 10, 440 - 40, 20, 17);
                         spriteBatch.Draw(triangle_to_up_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
-                        arrow_rect = new Rectangle((int)350 + 53, (int)440 - 10, 17, 20);
+                        arrow_rect = new Rectangle(350 + 53, 440 - 10, 17, 20);
                         spriteBatch.Draw(triangle_to_right_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                     }
                     else if (delete_many_dialog_state == 8)
                     {
-                        Rectangle arrow_rect = new Rectangle((int)450 - 10, (int)440 - 40, 20, 17);
+                        Rectangle arrow_rect = new Rectangle(450 - 10, 440 - 40, 20, 17);
                         spriteBatch.Draw(triangle_to_up_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
-                        arrow_rect = new Rectangle((int)450 - 70, (int)440 - 10, 17, 20);
+                        arrow_rect = new Rectangle(450 - 70, 440 - 10, 17, 20);
                         spriteBatch.Draw(triangle_to_left_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                     }
                 }
@@ -1039,42 +1039,42 @@ namespace UniversalGravitationW
                 {
                     if (delete_one_dialog_state == 3)
                     {
-                        Rectangle arrow_rect = new Rectangle((int)450 - 60, (int)260 + 13, 20, 17);
+                        Rectangle arrow_rect = new Rectangle(450 - 60, 260 + 13, 20, 17);
                         spriteBatch.Draw(triangle_to_down_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                     }
                     else if (delete_one_dialog_state == 4)
                     {
-                        Rectangle arrow_rect = new Rectangle((int)450 - 60, (int)290 - 30, 20, 17);
+                        Rectangle arrow_rect = new Rectangle(450 - 60, 290 - 30, 20, 17);
                         spriteBatch.Draw(triangle_to_up_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
-                        arrow_rect = new Rectangle((int)450 - 60, (int)290 + 13, 20, 17);
+                        arrow_rect = new Rectangle(450 - 60, 290 + 13, 20, 17);
                         spriteBatch.Draw(triangle_to_down_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                     }
                     else if (delete_one_dialog_state == 5)
                     {
-                        Rectangle arrow_rect = new Rectangle((int)500 - 110, (int)320 - 30, 20, 17);
+                        Rectangle arrow_rect = new Rectangle(500 - 110, 320 - 30, 20, 17);
                         spriteBatch.Draw(triangle_to_up_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
-                        arrow_rect = new Rectangle((int)500 - 110, (int)320 + 13, 20, 17);
+                        arrow_rect = new Rectangle(500 - 110, 320 + 13, 20, 17);
                         spriteBatch.Draw(triangle_to_down_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                     }
                     else if (delete_one_dialog_state == 6)
                     {
-                        Rectangle arrow_rect = new Rectangle((int)500 - 110, (int)350 - 30, 20, 17);
+                        Rectangle arrow_rect = new Rectangle(500 - 110, 350 - 30, 20, 17);
                         spriteBatch.Draw(triangle_to_up_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
-                        arrow_rect = new Rectangle((int)500 - 110, (int)350 + 13, 20, 17);
+                        arrow_rect = new Rectangle(500 - 110, 350 + 13, 20, 17);
                         spriteBatch.Draw(triangle_to_down_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                     }
                     else if (delete_one_dialog_state == 7)
                     {
-                        Rectangle arrow_rect = new Rectangle((int)350 - 10, (int)400 - 40, 20, 17);
+                        Rectangle arrow_rect = new Rectangle(350 - 10, 400 - 40, 20, 17);
                         spriteBatch.Draw(triangle_to_up_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
-                        arrow_rect = new Rectangle((int)350 + 53, (int)400 - 10, 17, 20);
+                        arrow_rect = new Rectangle(350 + 53, 400 - 10, 17, 20);
                         spriteBatch.Draw(triangle_to_right_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                     }
                     else if (delete_one_dialog_state == 8)
                     {
-                        Rectangle arrow_rect = new Rectangle((int)450 - 10, (int)400 - 40, 20, 17);
+                        Rectangle arrow_rect = new Rectangle(450 - 10, 400 - 40, 20, 17);
                         spriteBatch.Draw(triangle_to_up_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
-                        arrow_rect = new Rectangle((int)450 - 70, (int)400 - 10, 17, 20);
+                        arrow_rect = new Rectangle(450 - 70, 400 - 10, 17, 20);
                         spriteBatch.Draw(triangle_to_left_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                     }
                 }
