@@ -169,7 +169,7 @@ namespace UniversalGravitationW
                     }
                 }
 
-                for (i = 0; i < number_of_circle_wall; i++) // ciircle wall
+                for (i = 0; i < number_of_circle_wall; i++) // circle wall
                 {
                     // Circle walls truncate with (int) where the bodies above use Math.Round, so
                     // the two can differ by one pixel for the same coordinates.
@@ -1174,7 +1174,7 @@ namespace UniversalGravitationW
 
                 Vector2 gravity_pos = new Vector2(120, 230);
                 Vector2 earth_endurance_pos = new Vector2(120, 270);
-                Vector2 wolrd_pos = new Vector2(120, 310);
+                Vector2 world_pos = new Vector2(120, 310);
                 Vector2 save_pos = new Vector2(250, 360);
                 Vector2 op_ok_pos = new Vector2(400, 410);
                 // The options dialog steps through 1 gravity, 2 earth endurance, 3 world, 4 the
@@ -1208,8 +1208,8 @@ namespace UniversalGravitationW
 
                     string world_display = "World :   Normal World";
                     if (another_world == 1) world_display = "World :   Another World";
-                    spriteBatch.DrawString(Arial15, world_display, wolrd_pos, Color.Black, 0, new Vector2(0f, 0f), 1.0f, SpriteEffects.None, 0.3f);
-                    spriteBatch.DrawString(Arial15, "(Original : Normal World)", new Vector2(405, wolrd_pos.Y), Color.Blue, 0, new Vector2(0f, 0f), 1.0f, SpriteEffects.None, 0.3f);
+                    spriteBatch.DrawString(Arial15, world_display, world_pos, Color.Black, 0, new Vector2(0f, 0f), 1.0f, SpriteEffects.None, 0.3f);
+                    spriteBatch.DrawString(Arial15, "(Original : Normal World)", new Vector2(405, world_pos.Y), Color.Blue, 0, new Vector2(0f, 0f), 1.0f, SpriteEffects.None, 0.3f);
 
                     Rectangle save_shadow_rect = new Rectangle((int)save_pos.X + 5, (int)save_pos.Y + 5, 270, 40);
                     Rectangle save_rect = new Rectangle((int)save_pos.X, (int)save_pos.Y, 270, 40);
@@ -1240,7 +1240,7 @@ namespace UniversalGravitationW
                     }
                     else if (option_dialog_state == 3)
                     {
-                        select_dest_rect = new Rectangle((int)wolrd_pos.X + 135, (int)wolrd_pos.Y + 13, 310, 40);
+                        select_dest_rect = new Rectangle((int)world_pos.X + 135, (int)world_pos.Y + 13, 310, 40);
                     }
                     else if (option_dialog_state == 4)
                     {
@@ -1300,20 +1300,20 @@ namespace UniversalGravitationW
                     }
                     else if (option_dialog_state == 3)
                     {
-                        Rectangle arrow_rect = new Rectangle((int)wolrd_pos.X + 130, (int)wolrd_pos.Y - 24, 20, 17);
+                        Rectangle arrow_rect = new Rectangle((int)world_pos.X + 130, (int)world_pos.Y - 24, 20, 17);
                         spriteBatch.Draw(triangle_to_up_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
-                        arrow_rect = new Rectangle((int)wolrd_pos.X + 130, (int)wolrd_pos.Y + 33, 20, 17);
+                        arrow_rect = new Rectangle((int)world_pos.X + 130, (int)world_pos.Y + 33, 20, 17);
                         spriteBatch.Draw(triangle_to_down_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                         // another_world is treated as 0 or 1, with one arrow pointing toward the
                         // other value.
                         if (another_world >= 1)
                         {
-                            arrow_rect = new Rectangle((int)wolrd_pos.X + 80, (int)wolrd_pos.Y + 3, 17, 20);
+                            arrow_rect = new Rectangle((int)world_pos.X + 80, (int)world_pos.Y + 3, 17, 20);
                             spriteBatch.Draw(triangle_to_left_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                         }
                         if (another_world <= 0)
                         {
-                            arrow_rect = new Rectangle((int)wolrd_pos.X + 250, (int)wolrd_pos.Y + 3, 17, 20);
+                            arrow_rect = new Rectangle((int)world_pos.X + 250, (int)world_pos.Y + 3, 17, 20);
                             spriteBatch.Draw(triangle_to_right_image, arrow_rect, null, Color.White, 0f, new Vector2(0f, 0f), SpriteEffects.None, 0.4f);
                         }
                     }
