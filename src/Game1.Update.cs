@@ -147,7 +147,7 @@ namespace UniversalGravitationW
                         for (w = 0; w < 4; w++)
                         {
                             // もしも最大距離を更新するなら
-                            int earth_attribute = 0, moon_attribute = 0;
+                            int earth_number = 0, moon_number = 0;
                             // The last attribute-0 ball and the last attribute-1 ball are found.
                             // If either is missing its index stays 0, so the distance is then
                             // taken from ball 0.
@@ -155,19 +155,19 @@ namespace UniversalGravitationW
                             {
                                 if (bound_ball[y].attribute == 0)
                                 {
-                                    earth_attribute = y;
+                                    earth_number = y;
                                 }
 
                                 if (bound_ball[y].attribute == 1)
                                 {
-                                    moon_attribute = y;
+                                    moon_number = y;
                                 }
                             }
                             // This records the gap between the two surfaces, not between centres.
                             // For example, centres 100 apart with sizes 20 and 10 give 100 - 20 -
                             // 10 = 70. The value only ever grows during a try and is later
                             // compared as a record.
-                            max_distance_earth_from_moon = Math.Max(max_distance_earth_from_moon, Math.Sqrt((bound_ball[earth_attribute].center_x - bound_ball[moon_attribute].center_x) * (bound_ball[earth_attribute].center_x - bound_ball[moon_attribute].center_x) + (bound_ball[earth_attribute].center_y - bound_ball[moon_attribute].center_y) * (bound_ball[earth_attribute].center_y - bound_ball[moon_attribute].center_y)) - bound_ball[earth_attribute].size - bound_ball[moon_attribute].size);
+                            max_distance_earth_from_moon = Math.Max(max_distance_earth_from_moon, Math.Sqrt((bound_ball[earth_number].center_x - bound_ball[moon_number].center_x) * (bound_ball[earth_number].center_x - bound_ball[moon_number].center_x) + (bound_ball[earth_number].center_y - bound_ball[moon_number].center_y) * (bound_ball[earth_number].center_y - bound_ball[moon_number].center_y)) - bound_ball[earth_number].size - bound_ball[moon_number].size);
 
                             // もしもボールの数だけ繰り返し
                             for (y = 0; y < number_of_bound_ball; y++)
