@@ -28,27 +28,27 @@ namespace UniversalGravitationW
             {
                 // A struct, so every field must be assigned before it is passed to the serializer;
                 // the loop below fills each array element.
-                GameData t;
+                GameData data;
 
                 // Stores save_stage_num rather than now_stage_num, while loading writes back into
                 // now_stage_num.
-                t.now_stage_num_for_save = save_stage_num;
-                t.gravity_strength_for_save = gravity_strength;
-                t.another_world_for_save = another_world;
-                t.earth_endurance_for_save = earth_endurance;
-                t.key_pressing_acceleration_for_save = key_pressing_acceleration;
+                data.now_stage_num_for_save = save_stage_num;
+                data.gravity_strength_for_save = gravity_strength;
+                data.another_world_for_save = another_world;
+                data.earth_endurance_for_save = earth_endurance;
+                data.key_pressing_acceleration_for_save = key_pressing_acceleration;
 
                 // All eight arrays are sized by the_number_of_stages, and loading reads that many
                 // entries back, so a change in the stage count affects files already saved.
-                t.minimum_challenge_num_in_normal_for_save = new int[the_number_of_stages];
-                t.minimum_clear_time_in_normal_for_save = new int[the_number_of_stages];
-                t.minimum_explosion_num_in_normal_for_save = new int[the_number_of_stages];
-                t.shortest_max_distance_in_normal_for_save = new double[the_number_of_stages];
+                data.minimum_challenge_num_in_normal_for_save = new int[the_number_of_stages];
+                data.minimum_clear_time_in_normal_for_save = new int[the_number_of_stages];
+                data.minimum_explosion_num_in_normal_for_save = new int[the_number_of_stages];
+                data.shortest_max_distance_in_normal_for_save = new double[the_number_of_stages];
 
-                t.minimum_challenge_num_in_another_for_save = new int[the_number_of_stages];
-                t.minimum_clear_time_in_another_for_save = new int[the_number_of_stages];
-                t.minimum_explosion_num_in_another_for_save = new int[the_number_of_stages];
-                t.shortest_max_distance_in_another_for_save = new double[the_number_of_stages];
+                data.minimum_challenge_num_in_another_for_save = new int[the_number_of_stages];
+                data.minimum_clear_time_in_another_for_save = new int[the_number_of_stages];
+                data.minimum_explosion_num_in_another_for_save = new int[the_number_of_stages];
+                data.shortest_max_distance_in_another_for_save = new double[the_number_of_stages];
 
                 // Must run before the copy loop so the per-world record arrays hold the latest
                 // records for the world being played.
@@ -56,15 +56,15 @@ namespace UniversalGravitationW
 
                 for (int num = 0; num < the_number_of_stages; num++)
                 {
-                    t.minimum_challenge_num_in_normal_for_save[num] = minimum_challenge_num_in_normal[num];
-                    t.minimum_clear_time_in_normal_for_save[num] = minimum_clear_time_in_normal[num];
-                    t.minimum_explosion_num_in_normal_for_save[num] = minimum_explosion_num_in_normal[num];
-                    t.shortest_max_distance_in_normal_for_save[num] = shortest_max_distance_in_normal[num];
+                    data.minimum_challenge_num_in_normal_for_save[num] = minimum_challenge_num_in_normal[num];
+                    data.minimum_clear_time_in_normal_for_save[num] = minimum_clear_time_in_normal[num];
+                    data.minimum_explosion_num_in_normal_for_save[num] = minimum_explosion_num_in_normal[num];
+                    data.shortest_max_distance_in_normal_for_save[num] = shortest_max_distance_in_normal[num];
 
-                    t.minimum_challenge_num_in_another_for_save[num] = minimum_challenge_num_in_another[num];
-                    t.minimum_clear_time_in_another_for_save[num] = minimum_clear_time_in_another[num];
-                    t.minimum_explosion_num_in_another_for_save[num] = minimum_explosion_num_in_another[num];
-                    t.shortest_max_distance_in_another_for_save[num] = shortest_max_distance_in_another[num];
+                    data.minimum_challenge_num_in_another_for_save[num] = minimum_challenge_num_in_another[num];
+                    data.minimum_clear_time_in_another_for_save[num] = minimum_clear_time_in_another[num];
+                    data.minimum_explosion_num_in_another_for_save[num] = minimum_explosion_num_in_another[num];
+                    data.shortest_max_distance_in_another_for_save[num] = shortest_max_distance_in_another[num];
                 }
 
                 // セーブデータを保存するコンテナを用意する
@@ -83,7 +83,7 @@ namespace UniversalGravitationW
                 System.Xml.Serialization.XmlSerializer xmlSerializer = new System.Xml.Serialization.XmlSerializer(typeof(GameData));
 
                 // saveファイルにGameDataの全ての要素を格納する
-                xmlSerializer.Serialize(fileStream, t);
+                xmlSerializer.Serialize(fileStream, data);
 
                 // ファイルを閉じる
                 fileStream.Close();
@@ -111,7 +111,7 @@ namespace UniversalGravitationW
             try
             {
                 // If no save file exists, this default is never used and no field changes.
-                GameData t = new GameData();
+                GameData data = new GameData();
 
                 // セーブデータを保存するコンテナを用意する
                 using StorageContainer container = storage_device.OpenContainer("TEMWTM_SaveData");
@@ -138,7 +138,7 @@ namespace UniversalGravitationW
 
                     // The reader shares fileStream, so the stream must stay open until this call
                     // returns.
-                    t = (GameData)xmlSerializer.Deserialize(xmlReader);
+                    data = (GameData)xmlSerializer.Deserialize(xmlReader);
 
                     // ファイルを閉じる
                     fileStream.Close();
@@ -146,26 +146,26 @@ namespace UniversalGravitationW
 
                     // Settings are applied only after the whole file has been read, so a read
                     // error leaves them unchanged.
-                    gravity_strength = t.gravity_strength_for_save;
-                    another_world = t.another_world_for_save;
-                    earth_endurance = t.earth_endurance_for_save;
-                    now_stage_num = t.now_stage_num_for_save;
-                    key_pressing_acceleration = t.key_pressing_acceleration_for_save;
+                    gravity_strength = data.gravity_strength_for_save;
+                    another_world = data.another_world_for_save;
+                    earth_endurance = data.earth_endurance_for_save;
+                    now_stage_num = data.now_stage_num_for_save;
+                    key_pressing_acceleration = data.key_pressing_acceleration_for_save;
 
                     // Assumes every saved array has at least the_number_of_stages entries; a
                     // shorter array throws partway through, leaving earlier stages loaded and
                     // later ones unchanged.
                     for (int num = 0; num < the_number_of_stages; num++)
                     {
-                        minimum_challenge_num_in_normal[num] = t.minimum_challenge_num_in_normal_for_save[num];
-			            minimum_clear_time_in_normal[num] = t.minimum_clear_time_in_normal_for_save[num];
-			            minimum_explosion_num_in_normal[num] = t.minimum_explosion_num_in_normal_for_save[num];
-			            shortest_max_distance_in_normal[num] = t.shortest_max_distance_in_normal_for_save[num];
+                        minimum_challenge_num_in_normal[num] = data.minimum_challenge_num_in_normal_for_save[num];
+			            minimum_clear_time_in_normal[num] = data.minimum_clear_time_in_normal_for_save[num];
+			            minimum_explosion_num_in_normal[num] = data.minimum_explosion_num_in_normal_for_save[num];
+			            shortest_max_distance_in_normal[num] = data.shortest_max_distance_in_normal_for_save[num];
 
-                        minimum_challenge_num_in_another[num] = t.minimum_challenge_num_in_another_for_save[num];
-                        minimum_clear_time_in_another[num] = t.minimum_clear_time_in_another_for_save[num];
-                        minimum_explosion_num_in_another[num] = t.minimum_explosion_num_in_another_for_save[num];
-                        shortest_max_distance_in_another[num] = t.shortest_max_distance_in_another_for_save[num];
+                        minimum_challenge_num_in_another[num] = data.minimum_challenge_num_in_another_for_save[num];
+                        minimum_clear_time_in_another[num] = data.minimum_clear_time_in_another_for_save[num];
+                        minimum_explosion_num_in_another[num] = data.minimum_explosion_num_in_another_for_save[num];
+                        shortest_max_distance_in_another[num] = data.shortest_max_distance_in_another_for_save[num];
                     }
 
                     // Runs after the per-world arrays are filled, so the records of the current
